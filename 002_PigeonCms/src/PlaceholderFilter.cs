@@ -1,6 +1,6 @@
 using System;
 
-using Utility;
+using PigeonCms.Utility;
 
 namespace PigeonCms
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using Utility;
+using PigeonCms.Utility;
 
 namespace PigeonCms
 {
@@ -13,6 +13,12 @@ namespace PigeonCms
     /// </summary>
     public class PlaceholdersManager : TableManager<Placeholder, PlaceholderFilter, String >
     {
+        public PlaceholdersManager()
+        {
+            this.TableName = "Placeholders";
+            this.KeyFieldName = "Name";
+        }
+
         /// <summary>
         /// Adds nothing to the base query, and the same holds for the other overrides in this
         /// class.
@@ -72,7 +78,7 @@ namespace PigeonCms
         /// </summary>
         public int Delete(String name)
         {
-            return base.Delete(name);
+            return base.DeleteById(name);
         }
     }
 }

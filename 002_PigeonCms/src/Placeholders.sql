@@ -1,0 +1,6 @@
+CREATE TABLE Placeholders (
+    Name NVARCHAR(50) NOT NULL PRIMARY KEY,
+    Visible BIT NOT NULL DEFAULT 0,
+    Content NTEXT,
+    OrderId INT NOT NULL DEFAULT 0
+);
