@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Web;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Web.UI;
 using System.Reflection;
 using System.Xml.Serialization;

@@ -4,7 +4,6 @@ using System;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Web;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Web.UI;
 using System.Xml.Serialization;
 using System.Linq.Expressions;

@@ -1,0 +1,11 @@
+using System;
+
+namespace PigeonCms
+{
+    /// <summary>
+    /// Filter class for searching into ItemTypes
+    /// </summary>
+    public class ItemTypeFilter : XmlTypeFilter
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace PigeonCms
+{
+    /// <summary>
+    /// Reflection helpers
+    /// </summary>
+    public class Reflection
+    {
+    }
+}

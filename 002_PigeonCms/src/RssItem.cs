@@ -1,0 +1,11 @@
+using System;
+
+namespace PigeonCms
+{
+    /// <summary>
+    /// An item of an rss feed
+    /// </summary>
+    public class RssItem
+    {
+    }
+}
