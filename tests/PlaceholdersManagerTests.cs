@@ -91,5 +91,24 @@ namespace Tests
             Assert.Equal(8, man.GetNextOrderId());
             Assert.Equal(8, man.GetNextProgressive("Placeholders", "OrderId"));
         }
+
+        [Fact]
+        public void TableManagerAccessorReachesThePlaceholdersTable()
+        {
+            TableManager_Accessor<Placeholder, PlaceholderFilter, string> table =
+                TableManager_Accessor<Placeholder, PlaceholderFilter, string>.AttachShadow(man);
+            Assert.Equal("Placeholders", table.tableName);
+            Assert.Equal("Name", table.keyFieldName);
+            Assert.Equal(1, table.GetNextOrderId());
+
+            Add("a", true, "1");
+            Add("b", false, "2");
+            PlaceholderFilter hidden = new PlaceholderFilter();
+            hidden.Visible = TristateBool.False;
+
+            Assert.Equal(3, table.GetNextOrderId());
+            Assert.Equal("b", Names(table.GetByFilter(hidden, "")));
+            Assert.Equal("b,a", Names(table.GetByFilter(new PlaceholderFilter(), "Name DESC")));
+        }
     }
 }
