@@ -37,10 +37,6 @@ namespace Tests
             return found && parameters.Length == int.Parse(parts[1]) ? null : "method " + shadow;
         }
 
-        // Not written yet: the web classes the built accessors shadow.
-        private static readonly string[] WebClasses = { "PigeonCms.FilesHelper", "PigeonCms.PageHelper",
-            "PigeonCms.PageRouteHandler", "PigeonCms.PagesUrlRewrite", "PigeonCms.BasePageAdmin" };
-
         [Fact]
         public void EveryBuiltShadowsTypeAndNamedMembersResolve()
         {
@@ -54,7 +50,7 @@ namespace Tests
             foreach (Type type in typeof(TableManager_Accessor<,,>).Assembly.GetTypes())
             {
                 string shadowedName = Shadow(type);
-                if (shadowedName == null || WebClasses.Contains(shadowedName))
+                if (shadowedName == null)
                     continue;
                 Type accessor = type.IsGenericTypeDefinition ? type.MakeGenericType(closings[shadowedName]) : type;
                 Type target = ((PrivateType)accessor.GetProperty("ShadowedType").GetValue(null, null)).ReferencedType;
@@ -76,7 +72,7 @@ namespace Tests
                 missing.RemoveAll(m => m == null);
                 Assert.True(missing.Count == 0, target.FullName + ": " + string.Join(", ", missing));
             }
-            Assert.Equal(31 - WebClasses.Length, shadows);
+            Assert.Equal(31, shadows);
         }
     }
 }

@@ -10,17 +10,16 @@ namespace Tests
     /// its own: the pages a test writes into it are compiled on the fly and answer requests made through
     /// HttpRuntime.ProcessRequest. The test's assemblies are copied into the site's bin folder.
     /// </summary>
-    public sealed class AspNetSite : IDisposable
+    public class AspNetSite : IDisposable
     {
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "PigeonCmsSite-" + Guid.NewGuid().ToString("N"));
-        private readonly Host host;
+        private Host host;
 
         public AspNetSite()
         {
             Directory.CreateDirectory(Path.Combine(Folder, "bin"));
             foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
                 File.Copy(file, Path.Combine(Folder, "bin", Path.GetFileName(file)));
-            host = (Host)ApplicationHost.CreateApplicationHost(typeof(Host), "/", Folder);
         }
 
         public void Write(string file, string text)
@@ -28,9 +27,14 @@ namespace Tests
             File.WriteAllText(Path.Combine(Folder, file), text);
         }
 
-        /// <summary>The body that the page answers to a GET with that query string</summary>
-        public string Get(string page, string query)
+        /// <summary>
+        /// What the page answers to a GET with that query string. The first request starts the application,
+        /// which reads the Web.config written before it.
+        /// </summary>
+        public Answer Get(string page, string query)
         {
+            if (host == null)
+                host = (Host)ApplicationHost.CreateApplicationHost(typeof(Host), "/", Folder);
             return host.Get(page, query);
         }
 
@@ -39,13 +43,59 @@ namespace Tests
             Directory.Delete(Folder, true);
         }
 
+        [Serializable]
+        public class Answer
+        {
+            public int Status;
+            /// <summary>"Name: value" lines</summary>
+            public string Headers = "";
+            public string Body;
+        }
+
+        private class Request : SimpleWorkerRequest
+        {
+            public readonly Answer Answer = new Answer();
+
+            public Request(string page, string query, TextWriter body) : base(page, query, body)
+            {
+            }
+
+            public override void SendStatus(int statusCode, string statusDescription)
+            {
+                Answer.Status = statusCode;
+            }
+
+            public override void SendKnownResponseHeader(int index, string value)
+            {
+                SendUnknownResponseHeader(GetKnownResponseHeaderName(index), value);
+            }
+
+            public override void SendResponseFromFile(string filename, long offset, long length)
+            {
+                byte[] content = new byte[length];
+                using (FileStream file = File.OpenRead(filename))
+                {
+                    file.Seek(offset, SeekOrigin.Begin);
+                    file.Read(content, 0, content.Length);
+                }
+                SendResponseFromMemory(content, content.Length);
+            }
+
+            public override void SendUnknownResponseHeader(string name, string value)
+            {
+                Answer.Headers += name + ": " + value + "\n";
+            }
+        }
+
         public class Host : MarshalByRefObject
         {
-            public string Get(string page, string query)
+            public Answer Get(string page, string query)
             {
                 StringWriter body = new StringWriter();
-                HttpRuntime.ProcessRequest(new SimpleWorkerRequest(page, query, body));
-                return body.ToString();
+                Request request = new Request(page, query, body);
+                HttpRuntime.ProcessRequest(request);
+                request.Answer.Body = body.ToString();
+                return request.Answer;
             }
 
             public override object InitializeLifetimeService()

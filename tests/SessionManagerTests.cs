@@ -27,7 +27,7 @@ namespace Tests
     }
 </script>");
 
-                string[] lines = site.Get("Session.aspx", "").Split('\n');
+                string[] lines = site.Get("Session.aspx", "").Body.Split('\n');
 
                 Assert.Equal("inserted one2BFalseFalseTrue", lines[0]);
                 Assert.Equal("removed FalseTrueFalse", lines[1]);
