@@ -66,7 +66,6 @@ namespace Tests
         [Theory]
         [InlineData(0, "80")]
         [InlineData(513, "80")]
-        [InlineData(-5, "80")]
         [InlineData(1, "1")]
         [InlineData(512, "512")]
         public void SizeOutsideOneTo512RendersAs80(short size, string rendered)

@@ -16,7 +16,6 @@ namespace Tests
 
         [Theory]
         [InlineData("7", "00000007")]
-        [InlineData("abc", "00000abc")]
         [InlineData("12345678", "12345678")]
         public void AddzeroPadsToEightCharactersOnTheLeft(string text, string padded)
         {

@@ -101,11 +101,7 @@ namespace PigeonCms
         /// </summary>
         public string Title
         {
-            get
-            {
-                string res;
-                return titleTranslations.TryGetValue(CultureInfo.CurrentUICulture.Name, out res) ? res : "";
-            }
+            get { return inCurrentCulture(titleTranslations); }
         }
 
         /// <summary>
@@ -122,11 +118,7 @@ namespace PigeonCms
         /// </summary>
         public string Description
         {
-            get
-            {
-                string res;
-                return descriptionTranslations.TryGetValue(CultureInfo.CurrentUICulture.Name, out res) ? res : "";
-            }
+            get { return inCurrentCulture(descriptionTranslations); }
         }
 
         /// <summary>
@@ -136,6 +128,12 @@ namespace PigeonCms
         {
             get { return descriptionTranslations; }
             set { descriptionTranslations = value; }
+        }
+
+        private static string inCurrentCulture(Dictionary<string, string> translations)
+        {
+            string res;
+            return translations.TryGetValue(CultureInfo.CurrentUICulture.Name, out res) ? res : "";
         }
 
         /// <summary>
