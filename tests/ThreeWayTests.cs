@@ -14,6 +14,14 @@ namespace Tests
             Assert.Equal("79625582", sid);
         }
 
+        [Fact]
+        public void CodiceSIDReadsAllOfTheKeyWhenTheTextIsShorter()
+        {
+            string sid = new ThreeWay.ThreeWay().codiceSID("0000000100000001000001", "0000000000000000000000ff");
+
+            Assert.Equal("93916591", sid);
+        }
+
         [Theory]
         [InlineData("7", "00000007")]
         [InlineData("12345678", "12345678")]

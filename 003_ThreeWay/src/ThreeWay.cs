@@ -144,7 +144,7 @@ namespace ThreeWay
                       System.Globalization.NumberStyles.HexNumber);
             wkey[1] = uint.Parse(key.Substring(8, 8),
                       System.Globalization.NumberStyles.HexNumber);
-            wkey[2] = uint.Parse(key.Substring(16, text.Length - 16),
+            wkey[2] = uint.Parse(key.Substring(16, key.Length - 16),
                       System.Globalization.NumberStyles.HexNumber);
 
             wrslt = this.encrypt(wtext, wkey);
