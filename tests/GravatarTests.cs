@@ -52,6 +52,14 @@ namespace Tests
         }
 
         [Fact]
+        public void NullAddressRendersWithoutAvatarId()
+        {
+            string html = Render(null, Gravatar.RatingType.PG, 40, false);
+
+            Assert.Contains("src=\"http://www.gravatar.com/avatar.php?\"", html);
+        }
+
+        [Fact]
         public void SiteLinkWrapsTheImgOnlyWhenOutputGravatarSiteLinkIsSet()
         {
             string linked = Render("someone@example.com", Gravatar.RatingType.G, 80, true);

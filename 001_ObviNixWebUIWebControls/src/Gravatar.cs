@@ -106,7 +106,7 @@ namespace ObviNix.Web.UI.WebControls
         {
             get { return _email; }
             // Lower-cased on the way in, so the hash input is always lower case.
-            set { _email = value.ToLower(); }
+            set { _email = value == null ? null : value.ToLower(); }
         }
 
         private string _email;
