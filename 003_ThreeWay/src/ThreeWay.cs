@@ -199,7 +199,7 @@ namespace ThreeWay
                       System.Globalization.NumberStyles.HexNumber);
             wkey[1] = uint.Parse(key.Substring(8, 8),
                       System.Globalization.NumberStyles.HexNumber);
-            wkey[0] = uint.Parse(key.Substring(16, text.Length - 16),
+            wkey[0] = uint.Parse(key.Substring(16, key.Length - 16),
                       System.Globalization.NumberStyles.HexNumber);
 
             wrslt = this.encrypt(wtext, wkey);
@@ -228,7 +228,7 @@ namespace ThreeWay
                       System.Globalization.NumberStyles.HexNumber);
             wkey[1] = uint.Parse(key.Substring(8, 8),
                       System.Globalization.NumberStyles.HexNumber);
-            wkey[0] = uint.Parse(key.Substring(16, text.Length - 16),
+            wkey[0] = uint.Parse(key.Substring(16, key.Length - 16),
                       System.Globalization.NumberStyles.HexNumber);
 
             wrslt = decrypt(wtext, wkey);
