@@ -109,7 +109,7 @@ namespace PigeonCms
         /// Provides accessor for shadowing PigeonCms.CustomException's Message property
         /// </summary>
         [ShadowingAttribute(@"Message")]
-        public override string Message {
+        public string Message {
             [ShadowingAttribute(@"get_Message@0")]
             get {
                 Type[] paramTypes = new Type[] {};

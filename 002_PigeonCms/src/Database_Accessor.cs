@@ -317,6 +317,9 @@ namespace PigeonCms
                     m_privateObject.SetField("value__", value);
                 }
             }
+
+            // Fields
+            protected static PrivateType m_privateType;
         }
     }
 }
