@@ -44,19 +44,19 @@ namespace PigeonCms {
                 // Empty type and argument arrays pick the getter that takes no parameters; the
                 // boxed result is cast back to int, so a change of the property's type breaks at
                 // run time, not at compile time.
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_Id", a, b)));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(m_privateObject.Invoke("get_Id", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Id@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
                 // The parameter type array chooses the setter overload by signature, so it must
                 // match the declared type of Id exactly.
-                a[0] = typeof(int);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_Id", a, b);
+                paramTypes[0] = typeof(int);
+                paramValues[0] = ((object)(value));
+                m_privateObject.Invoke("set_Id", paramTypes, paramValues);
             }
         }
         
@@ -65,17 +65,17 @@ namespace PigeonCms {
         public int SectionId {
             [ShadowingAttribute("get_SectionId@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_SectionId", a, b)));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(m_privateObject.Invoke("get_SectionId", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_SectionId@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_SectionId", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = ((object)(value));
+                m_privateObject.Invoke("set_SectionId", paramTypes, paramValues);
             }
         }
         
@@ -84,17 +84,17 @@ namespace PigeonCms {
         public int ParentId {
             [ShadowingAttribute("get_ParentId@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_ParentId", a, b)));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(m_privateObject.Invoke("get_ParentId", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_ParentId@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_ParentId", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = ((object)(value));
+                m_privateObject.Invoke("set_ParentId", paramTypes, paramValues);
             }
         }
         
@@ -103,19 +103,19 @@ namespace PigeonCms {
         public string Alias {
             [ShadowingAttribute("get_Alias@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Alias", a, b)));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Alias", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Alias@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
                 // A null Alias is passed on as is; the type array still names string, so the
                 // overload lookup does not rely on the value.
-                b[0] = value;
-                m_privateObject.Invoke("set_Alias", a, b);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Alias", paramTypes, paramValues);
             }
         }
         
@@ -124,19 +124,19 @@ namespace PigeonCms {
         public Utility.TristateBool Enabled {
             [ShadowingAttribute("get_Enabled@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((Utility.TristateBool)(m_privateObject.Invoke("get_Enabled", a, b)));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((Utility.TristateBool)(m_privateObject.Invoke("get_Enabled", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Enabled@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
                 // The enum type given here must match the setter's parameter type, or the call
                 // finds no matching setter.
-                a[0] = typeof(Utility.TristateBool);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_Enabled", a, b);
+                paramTypes[0] = typeof(Utility.TristateBool);
+                paramValues[0] = ((object)(value));
+                m_privateObject.Invoke("set_Enabled", paramTypes, paramValues);
             }
         }
         

@@ -56,21 +56,21 @@ namespace PigeonCms {
         public int Id {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Id@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
                 // Unboxes to int; a change of the underlying property type shows up only as an
                 // InvalidCastException when the test runs.
-                return ((int)(this.m_privateObject.Invoke("get_Id", a, b)));
+                return ((int)(this.m_privateObject.Invoke("get_Id", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Id@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
                 // The type array must match the real setter's parameter type for the overload
                 // lookup to succeed.
-                a[0] = typeof(int);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Id", a, b);
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Id", paramTypes, paramValues);
             }
         }
         
@@ -78,17 +78,17 @@ namespace PigeonCms {
         public int GroupId {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_GroupId@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((int)(this.m_privateObject.Invoke("get_GroupId", a, b)));
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(this.m_privateObject.Invoke("get_GroupId", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_GroupId@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_GroupId", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_GroupId", paramTypes, paramValues);
             }
         }
         
@@ -96,17 +96,17 @@ namespace PigeonCms {
         public string UserInserted {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_UserInserted@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_UserInserted", a, b)));
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_UserInserted", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_UserInserted@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_UserInserted", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_UserInserted", paramTypes, paramValues);
             }
         }
         
@@ -114,17 +114,17 @@ namespace PigeonCms {
         public string Name {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_Name", a, b)));
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Name", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
@@ -132,17 +132,17 @@ namespace PigeonCms {
         public string Email {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Email@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_Email", a, b)));
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_Email", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Email@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Email", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Email", paramTypes, paramValues);
             }
         }
         
@@ -153,17 +153,17 @@ namespace PigeonCms {
         public string UserHostAddressPart {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_UserHostAddressPart@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_UserHostAddressPart", a, b)));
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_UserHostAddressPart", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_UserHostAddressPart@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_UserHostAddressPart", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_UserHostAddressPart", paramTypes, paramValues);
             }
         }
         
@@ -171,19 +171,19 @@ namespace PigeonCms {
         public bool FilterStatus {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_FilterStatus@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
                 // Unboxes to bool; the real getter must return bool, not a nullable bool.
-                return ((bool)(this.m_privateObject.Invoke("get_FilterStatus", a, b)));
+                return ((bool)(this.m_privateObject.Invoke("get_FilterStatus", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_FilterStatus@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
                 // typeof(bool) selects the setter taking a plain bool.
-                a[0] = typeof(bool);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_FilterStatus", a, b);
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_FilterStatus", paramTypes, paramValues);
             }
         }
         
@@ -191,19 +191,19 @@ namespace PigeonCms {
         public global::PigeonCms.CommentStatus Status {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Status@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
                 // Cast with no range check; whatever enum value the filter holds is returned
                 // unchanged.
-                return ((global::PigeonCms.CommentStatus)(this.m_privateObject.Invoke("get_Status", a, b)));
+                return ((global::PigeonCms.CommentStatus)(this.m_privateObject.Invoke("get_Status", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Status@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::PigeonCms.CommentStatus);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Status", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::PigeonCms.CommentStatus);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Status", paramTypes, paramValues);
             }
         }
 

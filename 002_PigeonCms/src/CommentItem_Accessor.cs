@@ -66,21 +66,21 @@ namespace PigeonCms {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Id@0")]
             get {
                 // Empty type and argument arrays select the parameterless get_Id overload.
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
                 // The boxed result is unboxed to int. If the underlying property changes type,
                 // this throws InvalidCastException when called.
-                return ((int)(this.m_privateObject.Invoke("get_Id", a, b)));
+                return ((int)(this.m_privateObject.Invoke("get_Id", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Id@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
                 // The parameter type array selects the overload, so it must match the real
                 // setter's signature exactly or the method is not found.
-                a[0] = typeof(int);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Id", a, b);
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Id", paramTypes, paramValues);
             }
         }
         
@@ -88,17 +88,17 @@ namespace PigeonCms {
         public int GroupId {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_GroupId@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((int)(this.m_privateObject.Invoke("get_GroupId", a, b)));
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(this.m_privateObject.Invoke("get_GroupId", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_GroupId@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_GroupId", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_GroupId", paramTypes, paramValues);
             }
         }
         
@@ -106,19 +106,19 @@ namespace PigeonCms {
         public global::System.DateTime DateInserted {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_DateInserted@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
                 // Unboxing requires the real property to return DateTime exactly; a nullable
                 // DateTime here would not unbox this way.
-                return ((global::System.DateTime)(this.m_privateObject.Invoke("get_DateInserted", a, b)));
+                return ((global::System.DateTime)(this.m_privateObject.Invoke("get_DateInserted", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_DateInserted@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.DateTime);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_DateInserted", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.DateTime);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_DateInserted", paramTypes, paramValues);
             }
         }
         
@@ -126,19 +126,19 @@ namespace PigeonCms {
         public string UserInserted {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_UserInserted@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
                 // A null return passes through as null, because the cast to string does not throw
                 // on null.
-                return ((string)(this.m_privateObject.Invoke("get_UserInserted", a, b)));
+                return ((string)(this.m_privateObject.Invoke("get_UserInserted", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_UserInserted@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_UserInserted", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_UserInserted", paramTypes, paramValues);
             }
         }
         
@@ -146,17 +146,17 @@ namespace PigeonCms {
         public string UserHostAddress {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_UserHostAddress@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_UserHostAddress", a, b)));
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_UserHostAddress", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_UserHostAddress@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_UserHostAddress", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_UserHostAddress", paramTypes, paramValues);
             }
         }
         
@@ -164,17 +164,17 @@ namespace PigeonCms {
         public string Name {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_Name", a, b)));
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Name", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
@@ -182,17 +182,17 @@ namespace PigeonCms {
         public string Email {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Email@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_Email", a, b)));
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_Email", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Email@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Email", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Email", paramTypes, paramValues);
             }
         }
         
@@ -200,17 +200,17 @@ namespace PigeonCms {
         public string Comment {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Comment@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_Comment", a, b)));
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_Comment", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Comment@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Comment", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Comment", paramTypes, paramValues);
             }
         }
         
@@ -218,21 +218,21 @@ namespace PigeonCms {
         public global::PigeonCms.CommentStatus Status {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Status@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
                 // The result is cast straight to the enum with no range check, so any underlying
                 // value the object holds is returned as it is.
-                return ((global::PigeonCms.CommentStatus)(this.m_privateObject.Invoke("get_Status", a, b)));
+                return ((global::PigeonCms.CommentStatus)(this.m_privateObject.Invoke("get_Status", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Status@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
                 // The declared type must be the enum itself, not its underlying integer type, or
                 // the setter overload is not matched.
-                a[0] = typeof(global::PigeonCms.CommentStatus);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Status", a, b);
+                paramTypes[0] = typeof(global::PigeonCms.CommentStatus);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Status", paramTypes, paramValues);
             }
         }
 

@@ -69,22 +69,22 @@ public class FormFieldOptionFilter_Accessor : global::Microsoft.VisualStudio.Tes
         get {
             // The parameterless signature selects the getter. A zero-length array, rather than
             // null, is passed to match no-argument methods.
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // The getter's result is unboxed to int. A filter whose Id became nullable in the
             // target would make this cast fail.
-            return (int)m_privateObject.Invoke("get_Id", p, v);
+            return (int)m_privateObject.Invoke("get_Id", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Id@1")]
         set {
             // One parameter type, int, must match the target's set_Id for the reflective lookup to
             // succeed.
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(int);
-            v[0] = value;
-            m_privateObject.Invoke("set_Id", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(int);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_Id", paramTypes, paramValues);
         }
     }
     
@@ -95,20 +95,20 @@ public class FormFieldOptionFilter_Accessor : global::Microsoft.VisualStudio.Tes
     public int FormFieldId {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_FormFieldId@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // FormFieldId is resolved by name at run time, the same way as Id.
-            return (int)m_privateObject.Invoke("get_FormFieldId", p, v);
+            return (int)m_privateObject.Invoke("get_FormFieldId", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_FormFieldId@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(int);
-            v[0] = value;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(int);
+            paramValues[0] = value;
             // This runs the real setter, including any logic it contains.
-            m_privateObject.Invoke("set_FormFieldId", p, v);
+            m_privateObject.Invoke("set_FormFieldId", paramTypes, paramValues);
         }
     }
     

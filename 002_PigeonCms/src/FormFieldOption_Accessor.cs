@@ -75,24 +75,24 @@ public class FormFieldOption_Accessor : global::Microsoft.VisualStudio.TestTools
             // An empty type array selects the parameterless overload of get_Id. The member is
             // found by name at run time, so renaming the property in the target breaks only when
             // the test runs.
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // Invoke returns object, and the result is unboxed here. If the target's property type
             // ever changes from int, this cast throws at run time.
-            return (int)m_privateObject.Invoke("get_Id", p, v);
+            return (int)m_privateObject.Invoke("get_Id", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Id@1")]
         set {
             // The type array must list exactly the setter's parameter types, or the reflection
             // lookup finds no matching set_Id.
-            Type[] p = new Type[1];
-            object[] v = new object[1];
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
             // The typeof(int) entry keeps the lookup tied to the int overload, even if the boxed
             // value could match others.
-            p[0] = typeof(int);
-            v[0] = value;
-            m_privateObject.Invoke("set_Id", p, v);
+            paramTypes[0] = typeof(int);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_Id", paramTypes, paramValues);
         }
     }
     
@@ -103,20 +103,20 @@ public class FormFieldOption_Accessor : global::Microsoft.VisualStudio.TestTools
     public int FormFieldId {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_FormFieldId@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // The same reflective call pattern as Id applies. The names in this accessor must
             // match the target's compiled accessor names exactly.
-            return (int)m_privateObject.Invoke("get_FormFieldId", p, v);
+            return (int)m_privateObject.Invoke("get_FormFieldId", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_FormFieldId@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(int);
-            v[0] = value;
-            m_privateObject.Invoke("set_FormFieldId", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(int);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_FormFieldId", paramTypes, paramValues);
         }
     }
     
@@ -127,22 +127,22 @@ public class FormFieldOption_Accessor : global::Microsoft.VisualStudio.TestTools
     public string Label {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Label@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // A null label unboxes cleanly because string is a reference type, so null passes
             // through unchanged.
-            return (string)m_privateObject.Invoke("get_Label", p, v);
+            return (string)m_privateObject.Invoke("get_Label", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Label@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(string);
-            v[0] = value;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = value;
             // This invokes the real setter, so any validation or side effect in FormFieldOption
             // runs as well. Use the label field accessor to bypass it.
-            m_privateObject.Invoke("set_Label", p, v);
+            m_privateObject.Invoke("set_Label", paramTypes, paramValues);
         }
     }
     
@@ -153,18 +153,18 @@ public class FormFieldOption_Accessor : global::Microsoft.VisualStudio.TestTools
     public string Value {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Value@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
-            return (string)m_privateObject.Invoke("get_Value", p, v);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return (string)m_privateObject.Invoke("get_Value", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Value@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(string);
-            v[0] = value;
-            m_privateObject.Invoke("set_Value", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_Value", paramTypes, paramValues);
         }
     }
     
@@ -175,20 +175,20 @@ public class FormFieldOption_Accessor : global::Microsoft.VisualStudio.TestTools
     public int Ordering {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Ordering@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // Ordering is exposed here because the type implements the ordering table contract,
             // ITableWithOrdering_Accessor.
-            return (int)m_privateObject.Invoke("get_Ordering", p, v);
+            return (int)m_privateObject.Invoke("get_Ordering", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Ordering@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(int);
-            v[0] = value;
-            m_privateObject.Invoke("set_Ordering", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(int);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_Ordering", paramTypes, paramValues);
         }
     }
     

@@ -44,78 +44,78 @@ namespace PigeonCms
         public override System.Collections.Generic.Dictionary<string, string> GetList()
         {
             // Empty type and argument arrays select the overload that takes no parameters.
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((Dictionary<string, string>)(m_privateObject.Invoke("GetList", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((Dictionary<string, string>)(m_privateObject.Invoke("GetList", paramTypes, paramValues)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"GetByFilter@2")]
         public override System.Collections.Generic.List<FormField> GetByFilter(FormFieldFilter filter, string sort)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
             // The types must follow the target signature's order because they pick the overload.
             // The values in b go into the same slots.
-            a[0] = typeof(FormFieldFilter);
-            a[1] = typeof(string);
-            b[0] = filter;
-            b[1] = sort;
-            return ((List<FormField>)(m_privateObject.Invoke("GetByFilter", a, b)));
+            paramTypes[0] = typeof(FormFieldFilter);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = filter;
+            paramValues[1] = sort;
+            return ((List<FormField>)(m_privateObject.Invoke("GetByFilter", paramTypes, paramValues)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"GetByKey@1")]
         public override FormField GetByKey(int id)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(int);
-            b[0] = id;
-            return ((FormField)(m_privateObject.Invoke("GetByKey", a, b)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(int);
+            paramValues[0] = id;
+            return ((FormField)(m_privateObject.Invoke("GetByKey", paramTypes, paramValues)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Update@1")]
         public override int Update(FormField theObj)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(FormField);
-            b[0] = theObj;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(FormField);
+            paramValues[0] = theObj;
             // Unboxing to int throws if the invoked method returns null or a value that is not a
             // boxed int.
-            return ((int)(m_privateObject.Invoke("Update", a, b)));
+            return ((int)(m_privateObject.Invoke("Update", paramTypes, paramValues)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Insert@1")]
         public override FormField Insert(FormField newObj)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(FormField);
-            b[0] = newObj;
-            return ((FormField)(m_privateObject.Invoke("Insert", a, b)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(FormField);
+            paramValues[0] = newObj;
+            return ((FormField)(m_privateObject.Invoke("Insert", paramTypes, paramValues)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"DeleteById@1")]
         public override int DeleteById(int id)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(int);
-            b[0] = id;
-            return ((int)(m_privateObject.Invoke("DeleteById", a, b)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(int);
+            paramValues[0] = id;
+            return ((int)(m_privateObject.Invoke("DeleteById", paramTypes, paramValues)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"FillObject@2")]
         public override void FillObject(FormField result, DbDataReader myRd)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(FormField);
-            a[1] = typeof(DbDataReader);
-            b[0] = result;
-            b[1] = myRd;
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(FormField);
+            paramTypes[1] = typeof(DbDataReader);
+            paramValues[0] = result;
+            paramValues[1] = myRd;
             // Nothing is returned, so any effect shows only through the fields of result.
-            m_privateObject.Invoke("FillObject", a, b);
+            m_privateObject.Invoke("FillObject", paramTypes, paramValues);
         }
     }
 }

@@ -43,19 +43,19 @@ namespace PigeonCms {
         public string ResourceSet {
             [ShadowingAttribute("get_ResourceSet@0")]
             get {
-                Type[] temp0 = new Type[0];
-                object[] temp1 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ResourceSet", temp0, temp1)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ResourceSet", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_ResourceSet@1")]
             set {
                 // The single string entry in this type array selects the one-argument setter.
                 // Calls fail if the real parameter type differs.
-                Type[] temp2 = new Type[1];
-                object[] temp3 = new object[1];
-                temp2[0] = typeof(string);
-                temp3[0] = value;
-                m_privateObject.Invoke("set_ResourceSet", temp2, temp3);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ResourceSet", paramTypes, paramValues);
             }
         }
         
@@ -63,17 +63,17 @@ namespace PigeonCms {
         public string ResourceId {
             [ShadowingAttribute("get_ResourceId@0")]
             get {
-                Type[] temp4 = new Type[0];
-                object[] temp5 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ResourceId", temp4, temp5)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ResourceId", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_ResourceId@1")]
             set {
-                Type[] temp6 = new Type[1];
-                object[] temp7 = new object[1];
-                temp6[0] = typeof(string);
-                temp7[0] = value;
-                m_privateObject.Invoke("set_ResourceId", temp6, temp7);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ResourceId", paramTypes, paramValues);
             }
         }
         

@@ -44,20 +44,20 @@ namespace PigeonCms {
         public int Id {
             [ShadowingAttribute("get_Id@0")]
             get {
-                Type[] temp0 = new Type[0];
-                object[] temp1 = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Unboxing to int requires the reflected getter to return an int exactly.
-                return ((int)(m_privateObject.Invoke("get_Id", temp0, temp1)));
+                return ((int)(m_privateObject.Invoke("get_Id", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Id@1")]
             set {
-                Type[] temp2 = new Type[1];
-                object[] temp3 = new object[1];
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
                 // The argument type list must match the setter's declared int parameter, or the
                 // method is not found.
-                temp2[0] = typeof(int);
-                temp3[0] = value;
-                m_privateObject.Invoke("set_Id", temp2, temp3);
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Id", paramTypes, paramValues);
             }
         }
         
@@ -65,17 +65,17 @@ namespace PigeonCms {
         public string CultureName {
             [ShadowingAttribute("get_CultureName@0")]
             get {
-                Type[] temp4 = new Type[0];
-                object[] temp5 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_CultureName", temp4, temp5)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_CultureName", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_CultureName@1")]
             set {
-                Type[] temp6 = new Type[1];
-                object[] temp7 = new object[1];
-                temp6[0] = typeof(string);
-                temp7[0] = value;
-                m_privateObject.Invoke("set_CultureName", temp6, temp7);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_CultureName", paramTypes, paramValues);
             }
         }
         
@@ -83,17 +83,17 @@ namespace PigeonCms {
         public string ResourceSet {
             [ShadowingAttribute("get_ResourceSet@0")]
             get {
-                Type[] temp8 = new Type[0];
-                object[] temp9 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ResourceSet", temp8, temp9)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ResourceSet", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_ResourceSet@1")]
             set {
-                Type[] temp10 = new Type[1];
-                object[] temp11 = new object[1];
-                temp10[0] = typeof(string);
-                temp11[0] = value;
-                m_privateObject.Invoke("set_ResourceSet", temp10, temp11);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ResourceSet", paramTypes, paramValues);
             }
         }
         
@@ -101,17 +101,17 @@ namespace PigeonCms {
         public string ResourceId {
             [ShadowingAttribute("get_ResourceId@0")]
             get {
-                Type[] temp12 = new Type[0];
-                object[] temp13 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ResourceId", temp12, temp13)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ResourceId", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_ResourceId@1")]
             set {
-                Type[] temp14 = new Type[1];
-                object[] temp15 = new object[1];
-                temp14[0] = typeof(string);
-                temp15[0] = value;
-                m_privateObject.Invoke("set_ResourceId", temp14, temp15);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ResourceId", paramTypes, paramValues);
             }
         }
         

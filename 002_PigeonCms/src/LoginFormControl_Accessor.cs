@@ -47,19 +47,19 @@ namespace PigeonCms {
         public string RedirectUrl {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_RedirectUrl@0")]
             get {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
                 // Runs the real getter, so any fallback logic it contains applies; a null result
                 // passes through as null.
-                return ((string)(this.m_privateObject.Invoke("get_RedirectUrl", a, b)));
+                return ((string)(this.m_privateObject.Invoke("get_RedirectUrl", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_RedirectUrl@1")]
             set {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_RedirectUrl", a, b);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_RedirectUrl", paramTypes, paramValues);
             }
         }
 

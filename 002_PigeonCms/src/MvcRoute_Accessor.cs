@@ -72,21 +72,21 @@ public class MvcRoute_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTe
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Id@0")]
         get {
             // A zero-length type array selects the getter's no-argument signature.
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // The int result is unboxed. Renaming or retyping Id in the target fails only at run
             // time.
-            return (int)m_privateObject.Invoke("get_Id", p, v);
+            return (int)m_privateObject.Invoke("get_Id", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Id@1")]
         set {
             // The setter lookup requires exactly one parameter of type int.
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(int);
-            v[0] = value;
-            m_privateObject.Invoke("set_Id", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(int);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_Id", paramTypes, paramValues);
         }
     }
     
@@ -97,19 +97,19 @@ public class MvcRoute_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTe
     public string Name {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // A null name is returned as null, without a cast error.
-            return (string)m_privateObject.Invoke("get_Name", p, v);
+            return (string)m_privateObject.Invoke("get_Name", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(string);
-            v[0] = value;
-            m_privateObject.Invoke("set_Name", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_Name", paramTypes, paramValues);
         }
     }
     
@@ -120,22 +120,22 @@ public class MvcRoute_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTe
     public string Pattern {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Pattern@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // Pattern is read through the real getter, so any transformation the getter applies is
             // included.
-            return (string)m_privateObject.Invoke("get_Pattern", p, v);
+            return (string)m_privateObject.Invoke("get_Pattern", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Pattern@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(string);
-            v[0] = value;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = value;
             // Setting Pattern through the property runs the target's setter logic. Use the pattern
             // field accessor to store a raw value instead.
-            m_privateObject.Invoke("set_Pattern", p, v);
+            m_privateObject.Invoke("set_Pattern", paramTypes, paramValues);
         }
     }
     
@@ -146,20 +146,20 @@ public class MvcRoute_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTe
     public bool Published {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Published@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // A bool result is unboxed. The target property must stay non-nullable bool for this
             // cast to work.
-            return (bool)m_privateObject.Invoke("get_Published", p, v);
+            return (bool)m_privateObject.Invoke("get_Published", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Published@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(bool);
-            v[0] = value;
-            m_privateObject.Invoke("set_Published", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(bool);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_Published", paramTypes, paramValues);
         }
     }
     
@@ -170,20 +170,20 @@ public class MvcRoute_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTe
     public int Ordering {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Ordering@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // Ordering exists because MvcRoute implements the ordering table contract,
             // ITableWithOrdering_Accessor.
-            return (int)m_privateObject.Invoke("get_Ordering", p, v);
+            return (int)m_privateObject.Invoke("get_Ordering", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Ordering@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(int);
-            v[0] = value;
-            m_privateObject.Invoke("set_Ordering", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(int);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_Ordering", paramTypes, paramValues);
         }
     }
     
@@ -194,20 +194,20 @@ public class MvcRoute_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTe
     public string CurrMasterPage {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CurrMasterPage@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // The current master page is read through the property, so any logic in the getter
             // applies.
-            return (string)m_privateObject.Invoke("get_CurrMasterPage", p, v);
+            return (string)m_privateObject.Invoke("get_CurrMasterPage", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_CurrMasterPage@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(string);
-            v[0] = value;
-            m_privateObject.Invoke("set_CurrMasterPage", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_CurrMasterPage", paramTypes, paramValues);
         }
     }
     
@@ -218,19 +218,19 @@ public class MvcRoute_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTe
     public string CurrTheme {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CurrTheme@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // The current theme is read through the property, with the same getter behaviour.
-            return (string)m_privateObject.Invoke("get_CurrTheme", p, v);
+            return (string)m_privateObject.Invoke("get_CurrTheme", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_CurrTheme@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(string);
-            v[0] = value;
-            m_privateObject.Invoke("set_CurrTheme", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_CurrTheme", paramTypes, paramValues);
         }
     }
     
@@ -241,19 +241,19 @@ public class MvcRoute_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTe
     public bool IsCore {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_IsCore@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // IsCore is read through its getter. Writes go through the real setter below.
-            return (bool)m_privateObject.Invoke("get_IsCore", p, v);
+            return (bool)m_privateObject.Invoke("get_IsCore", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_IsCore@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(bool);
-            v[0] = value;
-            m_privateObject.Invoke("set_IsCore", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(bool);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_IsCore", paramTypes, paramValues);
         }
     }
     
@@ -264,19 +264,19 @@ public class MvcRoute_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTe
     public bool UseSsl {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_UseSsl@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // UseSsl is a non-nullable bool, and the unboxing cast depends on that.
-            return (bool)m_privateObject.Invoke("get_UseSsl", p, v);
+            return (bool)m_privateObject.Invoke("get_UseSsl", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_UseSsl@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(bool);
-            v[0] = value;
-            m_privateObject.Invoke("set_UseSsl", p, v);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(bool);
+            paramValues[0] = value;
+            m_privateObject.Invoke("set_UseSsl", paramTypes, paramValues);
         }
     }
     
@@ -287,24 +287,24 @@ public class MvcRoute_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTe
     public System.Collections.Generic.List<MvcRouteParam> ParamsList {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ParamsList@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // The getter returns the target's own list, not a copy. Adding to it changes the
             // route's parameters.
-            return (System.Collections.Generic.List<MvcRouteParam>)m_privateObject.Invoke("get_ParamsList", p, v);
+            return (System.Collections.Generic.List<MvcRouteParam>)m_privateObject.Invoke("get_ParamsList", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ParamsList@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
             // The declared type must be exactly List<MvcRouteParam>. A subclass or another list
             // interface would not match set_ParamsList.
-            p[0] = typeof(System.Collections.Generic.List<MvcRouteParam>);
-            v[0] = value;
+            paramTypes[0] = typeof(System.Collections.Generic.List<MvcRouteParam>);
+            paramValues[0] = value;
             // The setter receives the list reference as is, so the caller and the route then share
             // it.
-            m_privateObject.Invoke("set_ParamsList", p, v);
+            m_privateObject.Invoke("set_ParamsList", paramTypes, paramValues);
         }
     }
     

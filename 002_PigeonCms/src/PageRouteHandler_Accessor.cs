@@ -71,15 +71,15 @@ public class PageRouteHandler_Accessor : global::Microsoft.VisualStudio.TestTool
         // The method name includes the interface prefix, because an explicit implementation is
         // compiled under its qualified name. A short name such as GetHttpHandler would not be
         // found.
-        Type[] p = new Type[1];
-        object[] v = new object[1];
+        Type[] paramTypes = new Type[1];
+        object[] paramValues = new object[1];
         // The parameter type must be RequestContext exactly for the reflective overload lookup to
         // match.
-        p[0] = typeof(global::System.Web.Routing.RequestContext);
-        v[0] = requestContext;
+        paramTypes[0] = typeof(global::System.Web.Routing.RequestContext);
+        paramValues[0] = requestContext;
         // This is itself an explicit IRouteHandler implementation, so the accessor can be
         // registered wherever a route handler is expected.
-        return ((global::System.Web.IHttpHandler)(m_privateObject.Invoke("System.Web.Routing.IRouteHandler.GetHttpHandler", p, v)));
+        return ((global::System.Web.IHttpHandler)(m_privateObject.Invoke("System.Web.Routing.IRouteHandler.GetHttpHandler", paramTypes, paramValues)));
     }
     
     /// <summary>
@@ -89,20 +89,20 @@ public class PageRouteHandler_Accessor : global::Microsoft.VisualStudio.TestTool
     public string VirtualPath {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_VirtualPath@0")]
         get {
-            Type[] p = new Type[0];
-            object[] v = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // This reads the handler's virtual path through its real getter.
-            return (string)m_privateObject.Invoke("get_VirtualPath", p, v);
+            return (string)m_privateObject.Invoke("get_VirtualPath", paramTypes, paramValues);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_VirtualPath@1")]
         set {
-            Type[] p = new Type[1];
-            object[] v = new object[1];
-            p[0] = typeof(string);
-            v[0] = value;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = value;
             // The setter runs on the wrapped handler. Later GetHttpHandler calls see the new path.
-            m_privateObject.Invoke("set_VirtualPath", p, v);
+            m_privateObject.Invoke("set_VirtualPath", paramTypes, paramValues);
         }
     }
 }

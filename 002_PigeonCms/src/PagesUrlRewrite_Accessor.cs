@@ -41,27 +41,27 @@ namespace PigeonCms
         {
             // Three of the four slots are strings, so the types cannot catch a value placed in the
             // wrong slot of b. Keep the order context, request type, url, translated path.
-            Type[] a = new Type[4];
-            object[] b = new object[4];
-            a[0] = typeof(HttpContext);
-            a[1] = typeof(string);
-            a[2] = typeof(string);
-            a[3] = typeof(string);
-            b[0] = context;
-            b[1] = requestType;
-            b[2] = url;
-            b[3] = pathTranslated;
-            return ((IHttpHandler)(m_privateObject.Invoke("GetHandler", a, b)));
+            Type[] paramTypes = new Type[4];
+            object[] paramValues = new object[4];
+            paramTypes[0] = typeof(HttpContext);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(string);
+            paramTypes[3] = typeof(string);
+            paramValues[0] = context;
+            paramValues[1] = requestType;
+            paramValues[2] = url;
+            paramValues[3] = pathTranslated;
+            return ((IHttpHandler)(m_privateObject.Invoke("GetHandler", paramTypes, paramValues)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"ReleaseHandler@1")]
         public void ReleaseHandler(IHttpHandler handler)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(IHttpHandler);
-            b[0] = handler;
-            m_privateObject.Invoke("ReleaseHandler", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(IHttpHandler);
+            paramValues[0] = handler;
+            m_privateObject.Invoke("ReleaseHandler", paramTypes, paramValues);
         }
     }
 }

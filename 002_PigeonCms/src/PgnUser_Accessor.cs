@@ -80,26 +80,26 @@ namespace PigeonCms
             {
                 // An empty type array selects the overload with no parameters, which is how the
                 // getter is found among the members named get_Enabled.
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // The result comes back as object and is unboxed to bool. This works only while
                 // the property's type is exactly bool; a nullable or other type would make the
                 // cast throw.
-                return (bool)m_privateObject.Invoke("get_Enabled", a, b);
+                return (bool)m_privateObject.Invoke("get_Enabled", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Enabled@1")]
             set
             {
                 // The type array and the argument array must stay the same length and in step.
                 // Index 0 of each describes the single setter argument.
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
                 // The parameter type must match the setter's signature exactly, or no method is
                 // found and Invoke throws.
-                a[0] = typeof(bool);
-                b[0] = value;
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
                 // The setter's return value, if any, is dropped, since a property setter has none.
-                m_privateObject.Invoke("set_Enabled", a, b);
+                m_privateObject.Invoke("set_Enabled", paramTypes, paramValues);
             }
         }
 
@@ -109,22 +109,22 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_AccessCode@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // A null from the getter passes through this cast as null; the reference cast does
                 // not throw on null.
-                return (string)m_privateObject.Invoke("get_AccessCode", a, b);
+                return (string)m_privateObject.Invoke("get_AccessCode", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_AccessCode@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
                 // The value is boxed into the argument array. Passing null is allowed here,
                 // because the parameter type comes from the type array and not from the value.
-                b[0] = value;
-                m_privateObject.Invoke("set_AccessCode", a, b);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_AccessCode", paramTypes, paramValues);
             }
         }
 
@@ -134,22 +134,22 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_AccessLevel@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // Unboxing requires the property's type to be exactly int. A long, short or
                 // nullable int would fail this cast at run time.
-                return (int)m_privateObject.Invoke("get_AccessLevel", a, b);
+                return (int)m_privateObject.Invoke("get_AccessLevel", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_AccessLevel@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
                 // The setter is chosen by the declared type int, so the value is passed through
                 // without conversion.
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_AccessLevel", a, b);
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_AccessLevel", paramTypes, paramValues);
             }
         }
 
@@ -159,18 +159,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Sex@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_Sex", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_Sex", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Sex@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Sex", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Sex", paramTypes, paramValues);
             }
         }
 
@@ -180,18 +180,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_CompanyName@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_CompanyName", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_CompanyName", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CompanyName@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_CompanyName", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_CompanyName", paramTypes, paramValues);
             }
         }
 
@@ -201,18 +201,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Vat@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_Vat", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_Vat", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Vat@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Vat", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Vat", paramTypes, paramValues);
             }
         }
 
@@ -222,18 +222,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Ssn@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_Ssn", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_Ssn", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Ssn@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Ssn", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Ssn", paramTypes, paramValues);
             }
         }
 
@@ -243,18 +243,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_FirstName@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_FirstName", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_FirstName", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_FirstName@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_FirstName", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_FirstName", paramTypes, paramValues);
             }
         }
 
@@ -264,18 +264,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_SecondName@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_SecondName", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_SecondName", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_SecondName@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_SecondName", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_SecondName", paramTypes, paramValues);
             }
         }
 
@@ -285,18 +285,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Address1@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_Address1", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_Address1", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Address1@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Address1", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Address1", paramTypes, paramValues);
             }
         }
 
@@ -306,18 +306,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Address2@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_Address2", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_Address2", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Address2@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Address2", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Address2", paramTypes, paramValues);
             }
         }
 
@@ -327,18 +327,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_City@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_City", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_City", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_City@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_City", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_City", paramTypes, paramValues);
             }
         }
 
@@ -348,18 +348,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_State@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_State", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_State", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_State@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_State", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_State", paramTypes, paramValues);
             }
         }
 
@@ -369,18 +369,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_ZipCode@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_ZipCode", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_ZipCode", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_ZipCode@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_ZipCode", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ZipCode", paramTypes, paramValues);
             }
         }
 
@@ -390,18 +390,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Nation@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_Nation", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_Nation", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Nation@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Nation", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Nation", paramTypes, paramValues);
             }
         }
 
@@ -411,18 +411,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Tel1@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_Tel1", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_Tel1", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Tel1@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Tel1", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Tel1", paramTypes, paramValues);
             }
         }
 
@@ -432,18 +432,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Mobile1@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_Mobile1", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_Mobile1", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Mobile1@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Mobile1", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Mobile1", paramTypes, paramValues);
             }
         }
 
@@ -453,18 +453,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Website1@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("get_Website1", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (string)m_privateObject.Invoke("get_Website1", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Website1@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Website1", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Website1", paramTypes, paramValues);
             }
         }
 
@@ -478,18 +478,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Id@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (int)m_privateObject.Invoke("get_Id", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (int)m_privateObject.Invoke("get_Id", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Id@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_Id", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Id", paramTypes, paramValues);
             }
         }
 
@@ -499,18 +499,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_IsCore@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (bool)m_privateObject.Invoke("get_IsCore", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (bool)m_privateObject.Invoke("get_IsCore", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_IsCore@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
-                m_privateObject.Invoke("set_IsCore", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_IsCore", paramTypes, paramValues);
             }
         }
 
@@ -520,18 +520,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_AllowMessages@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (bool)m_privateObject.Invoke("get_AllowMessages", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (bool)m_privateObject.Invoke("get_AllowMessages", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_AllowMessages@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
-                m_privateObject.Invoke("set_AllowMessages", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_AllowMessages", paramTypes, paramValues);
             }
         }
 
@@ -541,18 +541,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_AllowEmails@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (bool)m_privateObject.Invoke("get_AllowEmails", a, b);
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return (bool)m_privateObject.Invoke("get_AllowEmails", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_AllowEmails@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
-                m_privateObject.Invoke("set_AllowEmails", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_AllowEmails", paramTypes, paramValues);
             }
         }
 

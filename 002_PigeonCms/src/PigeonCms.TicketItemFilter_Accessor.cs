@@ -59,22 +59,22 @@ namespace PigeonCms
             {
                 // An empty type array selects the parameterless getter; the property is reached
                 // through its compiled accessor name rather than by property lookup.
-                global::System.Type[] c1 = new global::System.Type[0];
-                object[] p1 = new object[0];
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
                 // The boxed result is unboxed to Int32 first; a target property of any other type
                 // would throw InvalidCastException here.
-                return (int)(global::System.Int32)m_privateObject.Invoke("get_Status", c1, p1);
+                return (int)(global::System.Int32)m_privateObject.Invoke("get_Status", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Status@1")]
             set
             {
                 // The declared parameter type picks the overload, so it must stay in step with the
                 // real setter's signature.
-                global::System.Type[] c1 = new global::System.Type[1];
-                object[] p1 = new object[1];
-                c1[0] = typeof(global::System.Int32);
-                p1[0] = value;
-                m_privateObject.Invoke("set_Status", c1, p1);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.Int32);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Status", paramTypes, paramValues);
             }
         }
         
@@ -84,18 +84,18 @@ namespace PigeonCms
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Priority@0")]
             get
             {
-                global::System.Type[] c1 = new global::System.Type[0];
-                object[] p1 = new object[0];
-                return (int)(global::System.Int32)m_privateObject.Invoke("get_Priority", c1, p1);
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return (int)(global::System.Int32)m_privateObject.Invoke("get_Priority", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Priority@1")]
             set
             {
-                global::System.Type[] c1 = new global::System.Type[1];
-                object[] p1 = new object[1];
-                c1[0] = typeof(global::System.Int32);
-                p1[0] = value;
-                m_privateObject.Invoke("set_Priority", c1, p1);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.Int32);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Priority", paramTypes, paramValues);
             }
         }
         
@@ -105,18 +105,18 @@ namespace PigeonCms
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CustomerId@0")]
             get
             {
-                global::System.Type[] c1 = new global::System.Type[0];
-                object[] p1 = new object[0];
-                return (int)(global::System.Int32)m_privateObject.Invoke("get_CustomerId", c1, p1);
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return (int)(global::System.Int32)m_privateObject.Invoke("get_CustomerId", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_CustomerId@1")]
             set
             {
-                global::System.Type[] c1 = new global::System.Type[1];
-                object[] p1 = new object[1];
-                c1[0] = typeof(global::System.Int32);
-                p1[0] = value;
-                m_privateObject.Invoke("set_CustomerId", c1, p1);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.Int32);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_CustomerId", paramTypes, paramValues);
             }
         }
         
@@ -128,18 +128,18 @@ namespace PigeonCms
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Flagged@0")]
             get
             {
-                global::System.Type[] c1 = new global::System.Type[0];
-                object[] p1 = new object[0];
-                return (global::PigeonCms.Utility.TristateBool)m_privateObject.Invoke("get_Flagged", c1, p1);
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return (global::PigeonCms.Utility.TristateBool)m_privateObject.Invoke("get_Flagged", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Flagged@1")]
             set
             {
-                global::System.Type[] c1 = new global::System.Type[1];
-                object[] p1 = new object[1];
-                c1[0] = typeof(global::PigeonCms.Utility.TristateBool);
-                p1[0] = value;
-                m_privateObject.Invoke("set_Flagged", c1, p1);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::PigeonCms.Utility.TristateBool);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Flagged", paramTypes, paramValues);
             }
         }
         
@@ -149,22 +149,22 @@ namespace PigeonCms
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_UserAssigned@0")]
             get
             {
-                global::System.Type[] c1 = new global::System.Type[0];
-                object[] p1 = new object[0];
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
                 // May return null when the filter has no assigned user; the cast passes null
                 // through.
-                return (string)m_privateObject.Invoke("get_UserAssigned", c1, p1);
+                return (string)m_privateObject.Invoke("get_UserAssigned", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_UserAssigned@1")]
             set
             {
-                global::System.Type[] c1 = new global::System.Type[1];
-                object[] p1 = new object[1];
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
                 // Passing null as the value still resolves the setter, because the parameter type
-                // is given explicitly in c1.
-                c1[0] = typeof(global::System.String);
-                p1[0] = value;
-                m_privateObject.Invoke("set_UserAssigned", c1, p1);
+                // is given explicitly in paramTypes.
+                paramTypes[0] = typeof(global::System.String);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_UserAssigned", paramTypes, paramValues);
             }
         }
         
@@ -174,18 +174,18 @@ namespace PigeonCms
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemInsertedRange@0")]
             get
             {
-                global::System.Type[] c1 = new global::System.Type[0];
-                object[] p1 = new object[0];
-                return (global::PigeonCms.DatesRange)m_privateObject.Invoke("get_ItemInsertedRange", c1, p1);
+                global::System.Type[] paramTypes = new global::System.Type[0];
+                object[] paramValues = new object[0];
+                return (global::PigeonCms.DatesRange)m_privateObject.Invoke("get_ItemInsertedRange", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ItemInsertedRange@1")]
             set
             {
-                global::System.Type[] c1 = new global::System.Type[1];
-                object[] p1 = new object[1];
-                c1[0] = typeof(global::PigeonCms.DatesRange);
-                p1[0] = value;
-                m_privateObject.Invoke("set_ItemInsertedRange", c1, p1);
+                global::System.Type[] paramTypes = new global::System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::PigeonCms.DatesRange);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ItemInsertedRange", paramTypes, paramValues);
             }
         }
         

@@ -41,17 +41,17 @@ namespace PigeonCms {
         /// </summary>
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetByFilter@2")]
         public override global::System.Collections.Generic.List<global::PigeonCms.TicketItem> GetByFilter(global::PigeonCms.TicketItemFilter filter, string sort) {
-            global::System.Type[] c1 = new global::System.Type[2];
-            object[] p1 = new object[2];
+            global::System.Type[] paramTypes = new global::System.Type[2];
+            object[] paramValues = new object[2];
             // Both parameter types are fixed here, so a null filter or null sort still selects
             // this two-argument overload.
-            c1[0] = typeof(global::PigeonCms.TicketItemFilter);
-            c1[1] = typeof(string);
-            p1[0] = filter;
-            p1[1] = sort;
+            paramTypes[0] = typeof(global::PigeonCms.TicketItemFilter);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = filter;
+            paramValues[1] = sort;
             // Returns the list built by the real manager; what a null or empty sort means is
             // decided there, not in this wrapper.
-            return (global::System.Collections.Generic.List<global::PigeonCms.TicketItem>)m_privateObject.Invoke("GetByFilter", c1, p1);
+            return (global::System.Collections.Generic.List<global::PigeonCms.TicketItem>)m_privateObject.Invoke("GetByFilter", paramTypes, paramValues);
         }
         #endregion
     }

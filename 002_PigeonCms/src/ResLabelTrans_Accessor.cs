@@ -51,19 +51,19 @@ namespace PigeonCms {
             [ShadowingAttribute("get_ResourceSet@0")]
             get {
                 // Empty arrays select the parameterless getter overload by signature.
-                Type[] temp0 = new Type[0];
-                object[] temp1 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ResourceSet", temp0, temp1)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ResourceSet", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_ResourceSet@1")]
             set {
                 // The parameter type array picks the setter overload taking a string. It must
                 // match the declared parameter type exactly.
-                Type[] temp2 = new Type[1];
-                object[] temp3 = new object[1];
-                temp2[0] = typeof(string);
-                temp3[0] = value;
-                m_privateObject.Invoke("set_ResourceSet", temp2, temp3);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ResourceSet", paramTypes, paramValues);
             }
         }
         
@@ -71,17 +71,17 @@ namespace PigeonCms {
         public string ResourceId {
             [ShadowingAttribute("get_ResourceId@0")]
             get {
-                Type[] temp4 = new Type[0];
-                object[] temp5 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ResourceId", temp4, temp5)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ResourceId", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_ResourceId@1")]
             set {
-                Type[] temp6 = new Type[1];
-                object[] temp7 = new object[1];
-                temp6[0] = typeof(string);
-                temp7[0] = value;
-                m_privateObject.Invoke("set_ResourceId", temp6, temp7);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ResourceId", paramTypes, paramValues);
             }
         }
         
@@ -114,15 +114,15 @@ namespace PigeonCms {
                 // The check below only matters if the field type were itself a shadowed accessor.
                 // Dictionary<string,string> is not a BaseShadow subclass, so the raw field value
                 // is returned as is.
-                object temp8 = m_privateObject.GetField("valueTranslations");
-                Type d__Dictionary__string___string______ = typeof(System.Collections.Generic.Dictionary<string, string>);
-                if (d__Dictionary__string___string______.IsSubclassOf(typeof(BaseShadow))) {
-                    MethodInfo temp9 = d__Dictionary__string___string______.GetMethod("AttachShadow");
-                    object[] temp10 = new object[1];
-                    temp10[0] = temp8;
-                    temp8 = temp9.Invoke(null, temp10);
+                object fieldValue = m_privateObject.GetField("valueTranslations");
+                Type shadowType = typeof(System.Collections.Generic.Dictionary<string, string>);
+                if (shadowType.IsSubclassOf(typeof(BaseShadow))) {
+                    MethodInfo attachShadow = shadowType.GetMethod("AttachShadow");
+                    object[] paramValues = new object[1];
+                    paramValues[0] = fieldValue;
+                    fieldValue = attachShadow.Invoke(null, paramValues);
                 }
-                return ((System.Collections.Generic.Dictionary<string, string>)(temp8));
+                return ((System.Collections.Generic.Dictionary<string, string>)(fieldValue));
             }
             set {
                 // Assigns the caller's dictionary reference to the field, so later changes to it

@@ -43,21 +43,21 @@ namespace PigeonCms {
         public int Id {
             [ShadowingAttribute("get_Id@0")]
             get {
-                Type[] temp0 = new Type[0];
-                object[] temp1 = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // The unboxing cast to int requires the getter to return exactly an int. Any other
                 // return type throws InvalidCastException.
-                return ((int)(m_privateObject.Invoke("get_Id", temp0, temp1)));
+                return ((int)(m_privateObject.Invoke("get_Id", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Id@1")]
             set {
-                Type[] temp2 = new Type[1];
-                object[] temp3 = new object[1];
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
                 // typeof(int) here must match the setter's parameter. The int value is boxed for
                 // the reflective call.
-                temp2[0] = typeof(int);
-                temp3[0] = value;
-                m_privateObject.Invoke("set_Id", temp2, temp3);
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Id", paramTypes, paramValues);
             }
         }
         
@@ -65,17 +65,17 @@ namespace PigeonCms {
         public string CultureName {
             [ShadowingAttribute("get_CultureName@0")]
             get {
-                Type[] temp4 = new Type[0];
-                object[] temp5 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_CultureName", temp4, temp5)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_CultureName", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_CultureName@1")]
             set {
-                Type[] temp6 = new Type[1];
-                object[] temp7 = new object[1];
-                temp6[0] = typeof(string);
-                temp7[0] = value;
-                m_privateObject.Invoke("set_CultureName", temp6, temp7);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_CultureName", paramTypes, paramValues);
             }
         }
         
@@ -83,17 +83,17 @@ namespace PigeonCms {
         public string ResourceSet {
             [ShadowingAttribute("get_ResourceSet@0")]
             get {
-                Type[] temp8 = new Type[0];
-                object[] temp9 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ResourceSet", temp8, temp9)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ResourceSet", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_ResourceSet@1")]
             set {
-                Type[] temp10 = new Type[1];
-                object[] temp11 = new object[1];
-                temp10[0] = typeof(string);
-                temp11[0] = value;
-                m_privateObject.Invoke("set_ResourceSet", temp10, temp11);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ResourceSet", paramTypes, paramValues);
             }
         }
         
@@ -101,17 +101,17 @@ namespace PigeonCms {
         public string ResourceId {
             [ShadowingAttribute("get_ResourceId@0")]
             get {
-                Type[] temp12 = new Type[0];
-                object[] temp13 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ResourceId", temp12, temp13)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ResourceId", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_ResourceId@1")]
             set {
-                Type[] temp14 = new Type[1];
-                object[] temp15 = new object[1];
-                temp14[0] = typeof(string);
-                temp15[0] = value;
-                m_privateObject.Invoke("set_ResourceId", temp14, temp15);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ResourceId", paramTypes, paramValues);
             }
         }
         
@@ -119,17 +119,17 @@ namespace PigeonCms {
         public string Value {
             [ShadowingAttribute("get_Value@0")]
             get {
-                Type[] temp16 = new Type[0];
-                object[] temp17 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Value", temp16, temp17)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Value", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Value@1")]
             set {
-                Type[] temp18 = new Type[1];
-                object[] temp19 = new object[1];
-                temp18[0] = typeof(string);
-                temp19[0] = value;
-                m_privateObject.Invoke("set_Value", temp18, temp19);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Value", paramTypes, paramValues);
             }
         }
         
@@ -137,17 +137,17 @@ namespace PigeonCms {
         public string Comment {
             [ShadowingAttribute("get_Comment@0")]
             get {
-                Type[] temp20 = new Type[0];
-                object[] temp21 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Comment", temp20, temp21)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Comment", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Comment@1")]
             set {
-                Type[] temp22 = new Type[1];
-                object[] temp23 = new object[1];
-                temp22[0] = typeof(string);
-                temp23[0] = value;
-                m_privateObject.Invoke("set_Comment", temp22, temp23);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Comment", paramTypes, paramValues);
             }
         }
         

@@ -36,19 +36,19 @@ namespace PigeonCms {
         public RssAttribute.RssTags TagName {
             [ShadowingAttribute("get_TagName@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // The result is cast to the real enum type, not to the RssTags shadow class
                 // declared below.
-                return ((RssAttribute.RssTags)(m_privateObject.Invoke("get_TagName", a, b)));
+                return ((RssAttribute.RssTags)(m_privateObject.Invoke("get_TagName", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_TagName@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(RssAttribute.RssTags);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_TagName", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(RssAttribute.RssTags);
+                paramValues[0] = ((object)(value));
+                m_privateObject.Invoke("set_TagName", paramTypes, paramValues);
             }
         }
         

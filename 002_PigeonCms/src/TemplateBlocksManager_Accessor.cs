@@ -70,15 +70,15 @@ public class TemplateBlocksManager_Accessor : TableManager_Accessor<TemplateBloc
         // The declared types select the GetByFilter(TemplateBlockFilter, string) overload. Passing
         // a null filter still resolves, because the lookup uses these types and not the runtime
         // values.
-        Type[] p = new Type[2];
-        object[] v = new object[2];
-        p[0] = typeof(TemplateBlockFilter);
-        p[1] = typeof(string);
-        v[0] = filter;
-        v[1] = sort;
+        Type[] paramTypes = new Type[2];
+        object[] paramValues = new object[2];
+        paramTypes[0] = typeof(TemplateBlockFilter);
+        paramTypes[1] = typeof(string);
+        paramValues[0] = filter;
+        paramValues[1] = sort;
         // This override replaces the base accessor's dispatch, so the call reaches
         // TemplateBlocksManager's own GetByFilter.
-        return ((System.Collections.Generic.List<TemplateBlock>)(m_privateObject.Invoke("GetByFilter", p, v)));
+        return ((System.Collections.Generic.List<TemplateBlock>)(m_privateObject.Invoke("GetByFilter", paramTypes, paramValues)));
     }
     
     /// <summary>
@@ -88,15 +88,15 @@ public class TemplateBlocksManager_Accessor : TableManager_Accessor<TemplateBloc
     public override void FillObject(TemplateBlock result, System.Data.Common.DbDataReader myRd) {
         // The reader's type is given as DbDataReader to match the target signature, even when a
         // SqlDataReader is passed.
-        Type[] p = new Type[2];
-        object[] v = new object[2];
-        p[0] = typeof(TemplateBlock);
-        p[1] = typeof(System.Data.Common.DbDataReader);
-        v[0] = result;
-        v[1] = myRd;
+        Type[] paramTypes = new Type[2];
+        object[] paramValues = new object[2];
+        paramTypes[0] = typeof(TemplateBlock);
+        paramTypes[1] = typeof(System.Data.Common.DbDataReader);
+        paramValues[0] = result;
+        paramValues[1] = myRd;
         // FillObject writes into the given TemplateBlock. The caller keeps ownership of the reader
         // and must position it on a row first.
-        m_privateObject.Invoke("FillObject", p, v);
+        m_privateObject.Invoke("FillObject", paramTypes, paramValues);
     }
     
     /// <summary>
@@ -106,13 +106,13 @@ public class TemplateBlocksManager_Accessor : TableManager_Accessor<TemplateBloc
     public override TemplateBlock GetByKey(string name) {
         // Template blocks are keyed by a string name, matching the String key argument of the
         // generic base.
-        Type[] p = new Type[1];
-        object[] v = new object[1];
-        p[0] = typeof(string);
-        v[0] = name;
+        Type[] paramTypes = new Type[1];
+        object[] paramValues = new object[1];
+        paramTypes[0] = typeof(string);
+        paramValues[0] = name;
         // Whatever the target returns for an unknown name passes through unchanged. The cast
         // accepts null.
-        return ((TemplateBlock)(m_privateObject.Invoke("GetByKey", p, v)));
+        return ((TemplateBlock)(m_privateObject.Invoke("GetByKey", paramTypes, paramValues)));
     }
     
     /// <summary>
@@ -120,12 +120,12 @@ public class TemplateBlocksManager_Accessor : TableManager_Accessor<TemplateBloc
     /// </summary>
     [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Update@1")]
     public override int Update(TemplateBlock theObj) {
-        Type[] p = new Type[1];
-        object[] v = new object[1];
-        p[0] = typeof(TemplateBlock);
-        v[0] = theObj;
+        Type[] paramTypes = new Type[1];
+        object[] paramValues = new object[1];
+        paramTypes[0] = typeof(TemplateBlock);
+        paramValues[0] = theObj;
         // The result is unboxed to int, so the target must return an int.
-        return ((int)(m_privateObject.Invoke("Update", p, v)));
+        return ((int)(m_privateObject.Invoke("Update", paramTypes, paramValues)));
     }
     
     /// <summary>
@@ -133,13 +133,13 @@ public class TemplateBlocksManager_Accessor : TableManager_Accessor<TemplateBloc
     /// </summary>
     [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Insert@1")]
     public override TemplateBlock Insert(TemplateBlock newObj) {
-        Type[] p = new Type[1];
-        object[] v = new object[1];
-        p[0] = typeof(TemplateBlock);
-        v[0] = newObj;
+        Type[] paramTypes = new Type[1];
+        object[] paramValues = new object[1];
+        paramTypes[0] = typeof(TemplateBlock);
+        paramValues[0] = newObj;
         // The TemplateBlock returned by the target is passed back as is. It may be a different
         // instance from newObj.
-        return ((TemplateBlock)(m_privateObject.Invoke("Insert", p, v)));
+        return ((TemplateBlock)(m_privateObject.Invoke("Insert", paramTypes, paramValues)));
     }
 }
 }

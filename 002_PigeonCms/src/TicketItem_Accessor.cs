@@ -46,20 +46,20 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Status@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // The accessor method name is invoked directly, so the target property must keep a
                 // getter, and a setter for the write below, under this exact name.
-                return ((int)(m_privateObject.Invoke("get_Status", a, b)));
+                return ((int)(m_privateObject.Invoke("get_Status", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Status@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_Status", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Status", paramTypes, paramValues);
             }
         }
         
@@ -69,18 +69,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Priority@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_Priority", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(m_privateObject.Invoke("get_Priority", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Priority@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_Priority", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Priority", paramTypes, paramValues);
             }
         }
         
@@ -90,18 +90,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_CustomerId@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_CustomerId", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(m_privateObject.Invoke("get_CustomerId", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomerId@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_CustomerId", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_CustomerId", paramTypes, paramValues);
             }
         }
         
@@ -111,18 +111,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Flagged@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_Flagged", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_Flagged", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Flagged@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
-                m_privateObject.Invoke("set_Flagged", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Flagged", paramTypes, paramValues);
             }
         }
         
@@ -132,18 +132,18 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_UserAssigned@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_UserAssigned", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_UserAssigned", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_UserAssigned@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_UserAssigned", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_UserAssigned", paramTypes, paramValues);
             }
         }
         
@@ -156,9 +156,9 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Link@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Link", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Link", paramTypes, paramValues)));
             }
         }
         
@@ -168,9 +168,9 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Tags@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Tags", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Tags", paramTypes, paramValues)));
             }
         }
         
@@ -200,9 +200,9 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Customer@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((Customer)(m_privateObject.Invoke("get_Customer", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((Customer)(m_privateObject.Invoke("get_Customer", paramTypes, paramValues)));
             }
         }
         
@@ -212,13 +212,13 @@ namespace PigeonCms
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"CompareTo@2")]
         public int CompareTo(TicketItem obj, string field)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(TicketItem);
-            a[1] = typeof(string);
-            b[0] = obj;
-            b[1] = field;
-            return ((int)(m_privateObject.Invoke("CompareTo", a, b)));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(TicketItem);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = obj;
+            paramValues[1] = field;
+            return ((int)(m_privateObject.Invoke("CompareTo", paramTypes, paramValues)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"PigeonCms.TicketItem+TicketStatusEnum")]
@@ -445,36 +445,36 @@ namespace PigeonCms
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Compare@2")]
             public int Compare(TicketItem lhs, TicketItem rhs)
             {
-                Type[] a = new Type[2];
-                object[] b = new object[2];
+                Type[] paramTypes = new Type[2];
+                object[] paramValues = new object[2];
                 // Both slots are typed TicketItem, and that pair selects the two-item Compare.
-                a[0] = typeof(TicketItem);
-                a[1] = typeof(TicketItem);
-                b[0] = lhs;
-                b[1] = rhs;
-                return ((int)(m_privateObject.Invoke("Compare", a, b)));
+                paramTypes[0] = typeof(TicketItem);
+                paramTypes[1] = typeof(TicketItem);
+                paramValues[0] = lhs;
+                paramValues[1] = rhs;
+                return ((int)(m_privateObject.Invoke("Compare", paramTypes, paramValues)));
             }
             
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Equals@2")]
             public bool Equals(TicketItem lhs, TicketItem rhs)
             {
-                Type[] a = new Type[2];
-                object[] b = new object[2];
-                a[0] = typeof(TicketItem);
-                a[1] = typeof(TicketItem);
-                b[0] = lhs;
-                b[1] = rhs;
-                return ((bool)(m_privateObject.Invoke("Equals", a, b)));
+                Type[] paramTypes = new Type[2];
+                object[] paramValues = new object[2];
+                paramTypes[0] = typeof(TicketItem);
+                paramTypes[1] = typeof(TicketItem);
+                paramValues[0] = lhs;
+                paramValues[1] = rhs;
+                return ((bool)(m_privateObject.Invoke("Equals", paramTypes, paramValues)));
             }
             
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"GetHashCode@1")]
             public int GetHashCode(TicketItem e)
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(TicketItem);
-                b[0] = e;
-                return ((int)(m_privateObject.Invoke("GetHashCode", a, b)));
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(TicketItem);
+                paramValues[0] = e;
+                return ((int)(m_privateObject.Invoke("GetHashCode", paramTypes, paramValues)));
             }
             
             /// <summary>

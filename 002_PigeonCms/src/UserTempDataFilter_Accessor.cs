@@ -64,26 +64,26 @@ namespace PigeonCms
             [ShadowingAttribute("get_Id@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
 
 
                 // The empty Type array picks the parameterless getter by name. The cast unboxes
                 // the result, so it fails if the property type changes from int.
-                return (int)m_privateObject.Invoke("get_Id", a, b);
+                return (int)m_privateObject.Invoke("get_Id", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_Id@1")]
             set
             {
                 // The one-entry type array picks the setter overload taking this parameter type,
                 // and b carries the boxed value. Both arrays must stay the same length.
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
 
 
-                m_privateObject.Invoke("set_Id", a, b);
+                m_privateObject.Invoke("set_Id", paramTypes, paramValues);
             }
         }
 
@@ -94,22 +94,22 @@ namespace PigeonCms
             [ShadowingAttribute("get_Username@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
 
 
-                return (string)m_privateObject.Invoke("get_Username", a, b);
+                return (string)m_privateObject.Invoke("get_Username", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_Username@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
 
 
-                m_privateObject.Invoke("set_Username", a, b);
+                m_privateObject.Invoke("set_Username", paramTypes, paramValues);
             }
         }
 
@@ -120,22 +120,22 @@ namespace PigeonCms
             [ShadowingAttribute("get_SessionId@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
 
 
-                return (string)m_privateObject.Invoke("get_SessionId", a, b);
+                return (string)m_privateObject.Invoke("get_SessionId", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_SessionId@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
 
 
-                m_privateObject.Invoke("set_SessionId", a, b);
+                m_privateObject.Invoke("set_SessionId", paramTypes, paramValues);
             }
         }
 
@@ -146,24 +146,24 @@ namespace PigeonCms
             [ShadowingAttribute("get_IsExpired@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
 
 
                 // Unboxing to an enum needs the exact enum type, so Utility.TristateBool must
                 // match the target property's type.
-                return (Utility.TristateBool)m_privateObject.Invoke("get_IsExpired", a, b);
+                return (Utility.TristateBool)m_privateObject.Invoke("get_IsExpired", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_IsExpired@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(Utility.TristateBool);
-                b[0] = value;
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(Utility.TristateBool);
+                paramValues[0] = value;
 
 
-                m_privateObject.Invoke("set_IsExpired", a, b);
+                m_privateObject.Invoke("set_IsExpired", paramTypes, paramValues);
             }
         }
 
@@ -174,22 +174,22 @@ namespace PigeonCms
             [ShadowingAttribute("get_Enabled@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
 
 
-                return (Utility.TristateBool)m_privateObject.Invoke("get_Enabled", a, b);
+                return (Utility.TristateBool)m_privateObject.Invoke("get_Enabled", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_Enabled@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(Utility.TristateBool);
-                b[0] = value;
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(Utility.TristateBool);
+                paramValues[0] = value;
 
 
-                m_privateObject.Invoke("set_Enabled", a, b);
+                m_privateObject.Invoke("set_Enabled", paramTypes, paramValues);
             }
         }
 
@@ -200,22 +200,22 @@ namespace PigeonCms
             [ShadowingAttribute("get_NumOfRecords@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
 
 
-                return (int)m_privateObject.Invoke("get_NumOfRecords", a, b);
+                return (int)m_privateObject.Invoke("get_NumOfRecords", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_NumOfRecords@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
 
 
-                m_privateObject.Invoke("set_NumOfRecords", a, b);
+                m_privateObject.Invoke("set_NumOfRecords", paramTypes, paramValues);
             }
         }
 
