@@ -40,7 +40,7 @@ namespace PigeonCms {
                 // Members are found by their runtime name at call time, so "get_IsFolder" must
                 // match the target's get accessor exactly. Renaming the property in FileMetaInfo
                 // still compiles here but fails only when the test runs.
-                return (bool)(object)m_privateObject.Invoke("get_IsFolder", parameterTypes, args);
+                return (bool)m_privateObject.Invoke("get_IsFolder", parameterTypes, args);
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("FileName")]
@@ -50,7 +50,7 @@ namespace PigeonCms {
             get {
                 System.Type[] parameterTypes = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_FileName", parameterTypes, args);
+                return (string)m_privateObject.Invoke("get_FileName", parameterTypes, args);
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("FileNameNoExtension")]
@@ -60,7 +60,7 @@ namespace PigeonCms {
             get {
                 System.Type[] parameterTypes = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_FileNameNoExtension", parameterTypes, args);
+                return (string)m_privateObject.Invoke("get_FileNameNoExtension", parameterTypes, args);
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("FileUrl")]
@@ -70,7 +70,7 @@ namespace PigeonCms {
             get {
                 System.Type[] parameterTypes = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_FileUrl", parameterTypes, args);
+                return (string)m_privateObject.Invoke("get_FileUrl", parameterTypes, args);
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_FileUrl@1")]
@@ -92,7 +92,7 @@ namespace PigeonCms {
             get {
                 System.Type[] parameterTypes = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_FileFullUrl", parameterTypes, args);
+                return (string)m_privateObject.Invoke("get_FileFullUrl", parameterTypes, args);
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("FileLength")]
@@ -102,7 +102,7 @@ namespace PigeonCms {
             get {
                 System.Type[] parameterTypes = new System.Type[0];
                 object[] args = new object[0];
-                return (long)(object)m_privateObject.Invoke("get_FileLength", parameterTypes, args);
+                return (long)m_privateObject.Invoke("get_FileLength", parameterTypes, args);
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_FileLength@1")]
@@ -110,7 +110,7 @@ namespace PigeonCms {
                 System.Type[] parameterTypes = new System.Type[1];
                 object[] args = new object[1];
                 // This must be typeof(long) to match the setter. The value is boxed as long, and
-                // the getter unboxes with (long)(object), which throws InvalidCastException for
+                // the getter unboxes with (long), which throws InvalidCastException for
                 // any other boxed numeric type.
                 parameterTypes[0] = typeof(long);
                 args[0] = value;
@@ -124,7 +124,7 @@ namespace PigeonCms {
             get {
                 System.Type[] parameterTypes = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_HumanLength", parameterTypes, args);
+                return (string)m_privateObject.Invoke("get_HumanLength", parameterTypes, args);
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("FileExtension")]
@@ -134,7 +134,7 @@ namespace PigeonCms {
             get {
                 System.Type[] parameterTypes = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_FileExtension", parameterTypes, args);
+                return (string)m_privateObject.Invoke("get_FileExtension", parameterTypes, args);
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Title")]
@@ -144,7 +144,7 @@ namespace PigeonCms {
             get {
                 System.Type[] parameterTypes = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Title", parameterTypes, args);
+                return (string)m_privateObject.Invoke("get_Title", parameterTypes, args);
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("TitleTranslations")]
@@ -156,7 +156,7 @@ namespace PigeonCms {
                 object[] args = new object[0];
                 // A null return passes this cast, so callers should expect null if the target has
                 // no translations set.
-                return (global::System.Collections.Generic.Dictionary<string, string>)(object)m_privateObject.Invoke("get_TitleTranslations", parameterTypes, args);
+                return (global::System.Collections.Generic.Dictionary<string, string>)m_privateObject.Invoke("get_TitleTranslations", parameterTypes, args);
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_TitleTranslations@1")]
@@ -177,7 +177,7 @@ namespace PigeonCms {
             get {
                 System.Type[] parameterTypes = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Description", parameterTypes, args);
+                return (string)m_privateObject.Invoke("get_Description", parameterTypes, args);
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("DescriptionTranslations")]
@@ -187,7 +187,7 @@ namespace PigeonCms {
             get {
                 System.Type[] parameterTypes = new System.Type[0];
                 object[] args = new object[0];
-                return (global::System.Collections.Generic.Dictionary<string, string>)(object)m_privateObject.Invoke("get_DescriptionTranslations", parameterTypes, args);
+                return (global::System.Collections.Generic.Dictionary<string, string>)m_privateObject.Invoke("get_DescriptionTranslations", parameterTypes, args);
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_DescriptionTranslations@1")]
@@ -204,20 +204,20 @@ namespace PigeonCms {
         public bool SaveData() {
             System.Type[] parameterTypes = new System.Type[0];
             object[] args = new object[0];
-            return (bool)(object)m_privateObject.Invoke("SaveData", parameterTypes, args);
+            return (bool)m_privateObject.Invoke("SaveData", parameterTypes, args);
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetData@0")]
         public bool GetData() {
             System.Type[] parameterTypes = new System.Type[0];
             object[] args = new object[0];
-            return (bool)(object)m_privateObject.Invoke("GetData", parameterTypes, args);
+            return (bool)m_privateObject.Invoke("GetData", parameterTypes, args);
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("dataLoaded")]
         public bool dataLoaded {
             // This reads and writes the raw field, so no property or loading logic on the target
             // runs. Setting dataLoaded lets a test mark data as loaded or unloaded without calling
             // GetData.
-            get { return (bool)(object)m_privateObject.GetField("dataLoaded"); }
+            get { return (bool)m_privateObject.GetField("dataLoaded"); }
             set { m_privateObject.SetField("dataLoaded", value); }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("titleTranslations")]
@@ -232,7 +232,7 @@ namespace PigeonCms {
                     object[] args = new object[] { dummy };
                     dummy = attachShadow.Invoke(null, args);
                 }
-                return (global::System.Collections.Generic.Dictionary<string, string>)(global::System.Collections.Generic.Dictionary<string, string>)dummy;
+                return (global::System.Collections.Generic.Dictionary<string, string>)dummy;
             }
 
             set { m_privateObject.SetField("titleTranslations", value); }
@@ -247,7 +247,7 @@ namespace PigeonCms {
                     object[] args = new object[] { dummy };
                     dummy = attachShadow.Invoke(null, args);
                 }
-                return (global::System.Collections.Generic.Dictionary<string, string>)(global::System.Collections.Generic.Dictionary<string, string>)dummy;
+                return (global::System.Collections.Generic.Dictionary<string, string>)dummy;
             }
 
             set { m_privateObject.SetField("descriptionTranslations", value); }
@@ -256,24 +256,24 @@ namespace PigeonCms {
         public bool isFolder {
             // IsFolder is exposed here only with a getter, so a test that needs a folder or file
             // state has to set this backing field directly.
-            get { return (bool)(object)m_privateObject.GetField("isFolder"); }
+            get { return (bool)m_privateObject.GetField("isFolder"); }
             set { m_privateObject.SetField("isFolder", value); }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("fileUrl")]
         public string fileUrl {
-            get { return (string)(object)m_privateObject.GetField("fileUrl"); }
+            get { return (string)m_privateObject.GetField("fileUrl"); }
             set { m_privateObject.SetField("fileUrl", value); }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("fileFullUrl")]
         public string fileFullUrl {
             // FileFullUrl has no shadowed setter, so the field is the only way shown to give it a
             // value.
-            get { return (string)(object)m_privateObject.GetField("fileFullUrl"); }
+            get { return (string)m_privateObject.GetField("fileFullUrl"); }
             set { m_privateObject.SetField("fileFullUrl", value); }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("fileLength")]
         public long fileLength {
-            get { return (long)(object)m_privateObject.GetField("fileLength"); }
+            get { return (long)m_privateObject.GetField("fileLength"); }
             set { m_privateObject.SetField("fileLength", value); }
         }
     }

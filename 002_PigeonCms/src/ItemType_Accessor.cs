@@ -88,7 +88,7 @@ namespace PigeonCms
                     System.Reflection.MethodInfo attachMethod = attachType.GetMethod("AttachShadow");
                     obj = attachMethod.Invoke(null, attachArgs);
                 }
-                return (System.Collections.Generic.List<PigeonCms.FormField>)(System.Collections.Generic.List<PigeonCms.FormField>)obj;
+                return (System.Collections.Generic.List<PigeonCms.FormField>)obj;
             }
             set
             {

@@ -67,7 +67,7 @@ namespace PigeonCms
                 object[] arguments = new object[0];
                 // Unboxing to int throws if the getter ever returns null or a boxed value of
                 // another type. It does not convert the value.
-                return ((int)(global::System.Object)(m_privateObject.Invoke("get_Id", argumentTypes, arguments)));
+                return ((int)(m_privateObject.Invoke("get_Id", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Id@1")]
             set {
@@ -92,7 +92,7 @@ namespace PigeonCms
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 // A string cast lets null through, so an unset text filter can come back as null.
-                return ((string)(global::System.Object)(m_privateObject.Invoke("get_ItemType", argumentTypes, arguments)));
+                return ((string)(m_privateObject.Invoke("get_ItemType", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_ItemType@1")]
             set {
@@ -112,7 +112,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((int)(global::System.Object)(m_privateObject.Invoke("get_SectionId", argumentTypes, arguments)));
+                return ((int)(m_privateObject.Invoke("get_SectionId", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_SectionId@1")]
             set {
@@ -130,7 +130,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((int)(global::System.Object)(m_privateObject.Invoke("get_CategoryId", argumentTypes, arguments)));
+                return ((int)(m_privateObject.Invoke("get_CategoryId", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CategoryId@1")]
             set {
@@ -154,7 +154,7 @@ namespace PigeonCms
                 object[] arguments = new object[0];
                 // The cast is to the TristateBool type itself, so the getter must return exactly
                 // that type.
-                return ((global::Utility.TristateBool)(global::System.Object)(m_privateObject.Invoke("get_Enabled", argumentTypes, arguments)));
+                return ((global::Utility.TristateBool)(m_privateObject.Invoke("get_Enabled", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Enabled@1")]
             set {
@@ -174,7 +174,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((string)(global::System.Object)(m_privateObject.Invoke("get_UserInserted", argumentTypes, arguments)));
+                return ((string)(m_privateObject.Invoke("get_UserInserted", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_UserInserted@1")]
             set {
@@ -196,7 +196,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((string)(global::System.Object)(m_privateObject.Invoke("get_TitleSearch", argumentTypes, arguments)));
+                return ((string)(m_privateObject.Invoke("get_TitleSearch", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_TitleSearch@1")]
             set {
@@ -214,7 +214,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((string)(global::System.Object)(m_privateObject.Invoke("get_Alias", argumentTypes, arguments)));
+                return ((string)(m_privateObject.Invoke("get_Alias", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Alias@1")]
             set {
@@ -232,7 +232,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((string)(global::System.Object)(m_privateObject.Invoke("get_DescriptionSearch", argumentTypes, arguments)));
+                return ((string)(m_privateObject.Invoke("get_DescriptionSearch", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_DescriptionSearch@1")]
             set {
@@ -250,7 +250,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((string)(global::System.Object)(m_privateObject.Invoke("get_FullSearch", argumentTypes, arguments)));
+                return ((string)(m_privateObject.Invoke("get_FullSearch", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_FullSearch@1")]
             set {
@@ -272,7 +272,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((string)(global::System.Object)(m_privateObject.Invoke("get_AccessCode", argumentTypes, arguments)));
+                return ((string)(m_privateObject.Invoke("get_AccessCode", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_AccessCode@1")]
             set {
@@ -294,7 +294,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((int)(global::System.Object)(m_privateObject.Invoke("get_AccessLevel", argumentTypes, arguments)));
+                return ((int)(m_privateObject.Invoke("get_AccessLevel", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_AccessLevel@1")]
             set {
@@ -312,7 +312,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((string)(global::System.Object)(m_privateObject.Invoke("get_WriteAccessCode", argumentTypes, arguments)));
+                return ((string)(m_privateObject.Invoke("get_WriteAccessCode", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_WriteAccessCode@1")]
             set {
@@ -330,7 +330,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((int)(global::System.Object)(m_privateObject.Invoke("get_WriteAccessLevel", argumentTypes, arguments)));
+                return ((int)(m_privateObject.Invoke("get_WriteAccessLevel", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_WriteAccessLevel@1")]
             set {
@@ -354,7 +354,7 @@ namespace PigeonCms
                 object[] arguments = new object[0];
                 // Returns the filter's own range instance, so changes made through it affect the
                 // filter.
-                return ((global::PigeonCms.DatesRange)(global::System.Object)(m_privateObject.Invoke("get_ItemDateRange", argumentTypes, arguments)));
+                return ((global::PigeonCms.DatesRange)(m_privateObject.Invoke("get_ItemDateRange", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_ItemDateRange@1")]
             set {
@@ -372,7 +372,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((global::Utility.TristateBool)(global::System.Object)(m_privateObject.Invoke("get_IsValidItem", argumentTypes, arguments)));
+                return ((global::Utility.TristateBool)(m_privateObject.Invoke("get_IsValidItem", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_IsValidItem@1")]
             set {
@@ -394,7 +394,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((int)(global::System.Object)(m_privateObject.Invoke("get_NumOfRecords", argumentTypes, arguments)));
+                return ((int)(m_privateObject.Invoke("get_NumOfRecords", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_NumOfRecords@1")]
             set {
@@ -412,7 +412,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((int)(global::System.Object)(m_privateObject.Invoke("get_ThreadId", argumentTypes, arguments)));
+                return ((int)(m_privateObject.Invoke("get_ThreadId", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_ThreadId@1")]
             set {
@@ -433,7 +433,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((bool)(global::System.Object)(m_privateObject.Invoke("get_ShowOnlyRootItems", argumentTypes, arguments)));
+                return ((bool)(m_privateObject.Invoke("get_ShowOnlyRootItems", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_ShowOnlyRootItems@1")]
             set {
@@ -455,7 +455,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((global::Utility.TristateBool)(global::System.Object)(m_privateObject.Invoke("get_CustomBool1", argumentTypes, arguments)));
+                return ((global::Utility.TristateBool)(m_privateObject.Invoke("get_CustomBool1", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomBool1@1")]
             set {
@@ -473,7 +473,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((global::Utility.TristateBool)(global::System.Object)(m_privateObject.Invoke("get_CustomBool2", argumentTypes, arguments)));
+                return ((global::Utility.TristateBool)(m_privateObject.Invoke("get_CustomBool2", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomBool2@1")]
             set {
@@ -491,7 +491,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((global::Utility.TristateBool)(global::System.Object)(m_privateObject.Invoke("get_CustomBool3", argumentTypes, arguments)));
+                return ((global::Utility.TristateBool)(m_privateObject.Invoke("get_CustomBool3", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomBool3@1")]
             set {
@@ -509,7 +509,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((int)(global::System.Object)(m_privateObject.Invoke("get_CustomInt1", argumentTypes, arguments)));
+                return ((int)(m_privateObject.Invoke("get_CustomInt1", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomInt1@1")]
             set {
@@ -527,7 +527,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((int)(global::System.Object)(m_privateObject.Invoke("get_CustomInt2", argumentTypes, arguments)));
+                return ((int)(m_privateObject.Invoke("get_CustomInt2", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomInt2@1")]
             set {
@@ -545,7 +545,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((int)(global::System.Object)(m_privateObject.Invoke("get_CustomInt3", argumentTypes, arguments)));
+                return ((int)(m_privateObject.Invoke("get_CustomInt3", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomInt3@1")]
             set {
@@ -563,7 +563,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((string)(global::System.Object)(m_privateObject.Invoke("get_CustomString1", argumentTypes, arguments)));
+                return ((string)(m_privateObject.Invoke("get_CustomString1", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomString1@1")]
             set {
@@ -581,7 +581,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((string)(global::System.Object)(m_privateObject.Invoke("get_CustomString2", argumentTypes, arguments)));
+                return ((string)(m_privateObject.Invoke("get_CustomString2", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomString2@1")]
             set {
@@ -599,7 +599,7 @@ namespace PigeonCms
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((string)(global::System.Object)(m_privateObject.Invoke("get_CustomString3", argumentTypes, arguments)));
+                return ((string)(m_privateObject.Invoke("get_CustomString3", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomString3@1")]
             set {
@@ -621,7 +621,7 @@ namespace PigeonCms
             get {
                 // The field name differs from the property above only by case. The lookup is
                 // case-sensitive, so "id" and "Id" resolve to different members.
-                return ((int)(global::System.Object)(m_privateObject.GetField("id")));
+                return ((int)(m_privateObject.GetField("id")));
             }
             set {
                 // The int is boxed for SetField. A field of another type would make the assignment
@@ -634,7 +634,7 @@ namespace PigeonCms
         public string itemType {
             get {
                 // Returns whatever the field holds, including null if it was never assigned.
-                return ((string)(global::System.Object)(m_privateObject.GetField("itemType")));
+                return ((string)(m_privateObject.GetField("itemType")));
             }
             set {
                 // Writes the field with no checks. Null is stored as is.
@@ -645,7 +645,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"sectionId")]
         public int sectionId {
             get {
-                return ((int)(global::System.Object)(m_privateObject.GetField("sectionId")));
+                return ((int)(m_privateObject.GetField("sectionId")));
             }
             set {
                 m_privateObject.SetField("sectionId", value);
@@ -655,7 +655,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"categoryId")]
         public int categoryId {
             get {
-                return ((int)(global::System.Object)(m_privateObject.GetField("categoryId")));
+                return ((int)(m_privateObject.GetField("categoryId")));
             }
             set {
                 m_privateObject.SetField("categoryId", value);
@@ -666,7 +666,7 @@ namespace PigeonCms
         public global::Utility.TristateBool enabled {
             get {
                 // Unboxing requires the field to hold exactly a TristateBool.
-                return ((global::Utility.TristateBool)(global::System.Object)(m_privateObject.GetField("enabled")));
+                return ((global::Utility.TristateBool)(m_privateObject.GetField("enabled")));
             }
             set {
                 // Sets the raw tristate field directly, bypassing the Enabled setter.
@@ -677,7 +677,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"userInserted")]
         public string userInserted {
             get {
-                return ((string)(global::System.Object)(m_privateObject.GetField("userInserted")));
+                return ((string)(m_privateObject.GetField("userInserted")));
             }
             set {
                 m_privateObject.SetField("userInserted", value);
@@ -687,7 +687,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"titleSearch")]
         public string titleSearch {
             get {
-                return ((string)(global::System.Object)(m_privateObject.GetField("titleSearch")));
+                return ((string)(m_privateObject.GetField("titleSearch")));
             }
             set {
                 m_privateObject.SetField("titleSearch", value);
@@ -697,7 +697,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"alias")]
         public string alias {
             get {
-                return ((string)(global::System.Object)(m_privateObject.GetField("alias")));
+                return ((string)(m_privateObject.GetField("alias")));
             }
             set {
                 m_privateObject.SetField("alias", value);
@@ -707,7 +707,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"descriptionSearch")]
         public string descriptionSearch {
             get {
-                return ((string)(global::System.Object)(m_privateObject.GetField("descriptionSearch")));
+                return ((string)(m_privateObject.GetField("descriptionSearch")));
             }
             set {
                 m_privateObject.SetField("descriptionSearch", value);
@@ -717,7 +717,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"fullSearch")]
         public string fullSearch {
             get {
-                return ((string)(global::System.Object)(m_privateObject.GetField("fullSearch")));
+                return ((string)(m_privateObject.GetField("fullSearch")));
             }
             set {
                 m_privateObject.SetField("fullSearch", value);
@@ -727,7 +727,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"accessCode")]
         public string accessCode {
             get {
-                return ((string)(global::System.Object)(m_privateObject.GetField("accessCode")));
+                return ((string)(m_privateObject.GetField("accessCode")));
             }
             set {
                 m_privateObject.SetField("accessCode", value);
@@ -741,7 +741,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"accessLevel")]
         public int accessLevel {
             get {
-                return ((int)(global::System.Object)(m_privateObject.GetField("accessLevel")));
+                return ((int)(m_privateObject.GetField("accessLevel")));
             }
             set {
                 m_privateObject.SetField("accessLevel", value);
@@ -751,7 +751,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"writeAccessCode")]
         public string writeAccessCode {
             get {
-                return ((string)(global::System.Object)(m_privateObject.GetField("writeAccessCode")));
+                return ((string)(m_privateObject.GetField("writeAccessCode")));
             }
             set {
                 m_privateObject.SetField("writeAccessCode", value);
@@ -761,7 +761,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"writeAccessLevel")]
         public int writeAccessLevel {
             get {
-                return ((int)(global::System.Object)(m_privateObject.GetField("writeAccessLevel")));
+                return ((int)(m_privateObject.GetField("writeAccessLevel")));
             }
             set {
                 m_privateObject.SetField("writeAccessLevel", value);
@@ -773,7 +773,7 @@ namespace PigeonCms
             get {
                 // The same range instance as the ItemDateRange property returns, read here without
                 // going through the getter.
-                return ((global::PigeonCms.DatesRange)(global::System.Object)(m_privateObject.GetField("itemDateRange")));
+                return ((global::PigeonCms.DatesRange)(m_privateObject.GetField("itemDateRange")));
             }
             set {
                 // Stores the reference directly. A null here is not checked, and the filter's own
@@ -785,7 +785,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"isValidItem")]
         public global::Utility.TristateBool isValidItem {
             get {
-                return ((global::Utility.TristateBool)(global::System.Object)(m_privateObject.GetField("isValidItem")));
+                return ((global::Utility.TristateBool)(m_privateObject.GetField("isValidItem")));
             }
             set {
                 m_privateObject.SetField("isValidItem", value);
@@ -797,7 +797,7 @@ namespace PigeonCms
             get {
                 // Reads the raw record count. This can differ from NumOfRecords if the getter
                 // derives its result.
-                return ((int)(global::System.Object)(m_privateObject.GetField("numOfRecords")));
+                return ((int)(m_privateObject.GetField("numOfRecords")));
             }
             set {
                 m_privateObject.SetField("numOfRecords", value);
@@ -807,7 +807,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"threadId")]
         public int threadId {
             get {
-                return ((int)(global::System.Object)(m_privateObject.GetField("threadId")));
+                return ((int)(m_privateObject.GetField("threadId")));
             }
             set {
                 m_privateObject.SetField("threadId", value);
@@ -817,7 +817,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"showOnlyRootItems")]
         public bool showOnlyRootItems {
             get {
-                return ((bool)(global::System.Object)(m_privateObject.GetField("showOnlyRootItems")));
+                return ((bool)(m_privateObject.GetField("showOnlyRootItems")));
             }
             set {
                 // Sets the raw flag without going through ShowOnlyRootItems.
@@ -828,7 +828,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customBool1")]
         public global::Utility.TristateBool customBool1 {
             get {
-                return ((global::Utility.TristateBool)(global::System.Object)(m_privateObject.GetField("customBool1")));
+                return ((global::Utility.TristateBool)(m_privateObject.GetField("customBool1")));
             }
             set {
                 m_privateObject.SetField("customBool1", value);
@@ -838,7 +838,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customBool2")]
         public global::Utility.TristateBool customBool2 {
             get {
-                return ((global::Utility.TristateBool)(global::System.Object)(m_privateObject.GetField("customBool2")));
+                return ((global::Utility.TristateBool)(m_privateObject.GetField("customBool2")));
             }
             set {
                 m_privateObject.SetField("customBool2", value);
@@ -848,7 +848,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customBool3")]
         public global::Utility.TristateBool customBool3 {
             get {
-                return ((global::Utility.TristateBool)(global::System.Object)(m_privateObject.GetField("customBool3")));
+                return ((global::Utility.TristateBool)(m_privateObject.GetField("customBool3")));
             }
             set {
                 m_privateObject.SetField("customBool3", value);
@@ -862,7 +862,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customInt1")]
         public int customInt1 {
             get {
-                return ((int)(global::System.Object)(m_privateObject.GetField("customInt1")));
+                return ((int)(m_privateObject.GetField("customInt1")));
             }
             set {
                 m_privateObject.SetField("customInt1", value);
@@ -872,7 +872,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customInt2")]
         public int customInt2 {
             get {
-                return ((int)(global::System.Object)(m_privateObject.GetField("customInt2")));
+                return ((int)(m_privateObject.GetField("customInt2")));
             }
             set {
                 m_privateObject.SetField("customInt2", value);
@@ -882,7 +882,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customInt3")]
         public int customInt3 {
             get {
-                return ((int)(global::System.Object)(m_privateObject.GetField("customInt3")));
+                return ((int)(m_privateObject.GetField("customInt3")));
             }
             set {
                 m_privateObject.SetField("customInt3", value);
@@ -892,7 +892,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customString1")]
         public string customString1 {
             get {
-                return ((string)(global::System.Object)(m_privateObject.GetField("customString1")));
+                return ((string)(m_privateObject.GetField("customString1")));
             }
             set {
                 // Stores the string unchanged. Empty and null are not normalised.
@@ -903,7 +903,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customString2")]
         public string customString2 {
             get {
-                return ((string)(global::System.Object)(m_privateObject.GetField("customString2")));
+                return ((string)(m_privateObject.GetField("customString2")));
             }
             set {
                 m_privateObject.SetField("customString2", value);
@@ -913,7 +913,7 @@ namespace PigeonCms
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customString3")]
         public string customString3 {
             get {
-                return ((string)(global::System.Object)(m_privateObject.GetField("customString3")));
+                return ((string)(m_privateObject.GetField("customString3")));
             }
             set {
                 m_privateObject.SetField("customString3", value);

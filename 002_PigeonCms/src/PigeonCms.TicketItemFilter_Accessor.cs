@@ -63,7 +63,7 @@ namespace PigeonCms
                 object[] paramValues = new object[0];
                 // The boxed result is unboxed to Int32 first; a target property of any other type
                 // would throw InvalidCastException here.
-                return (int)(global::System.Int32)m_privateObject.Invoke("get_Status", paramTypes, paramValues);
+                return (int)m_privateObject.Invoke("get_Status", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Status@1")]
             set
@@ -86,7 +86,7 @@ namespace PigeonCms
             {
                 global::System.Type[] paramTypes = new global::System.Type[0];
                 object[] paramValues = new object[0];
-                return (int)(global::System.Int32)m_privateObject.Invoke("get_Priority", paramTypes, paramValues);
+                return (int)m_privateObject.Invoke("get_Priority", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Priority@1")]
             set
@@ -107,7 +107,7 @@ namespace PigeonCms
             {
                 global::System.Type[] paramTypes = new global::System.Type[0];
                 object[] paramValues = new object[0];
-                return (int)(global::System.Int32)m_privateObject.Invoke("get_CustomerId", paramTypes, paramValues);
+                return (int)m_privateObject.Invoke("get_CustomerId", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_CustomerId@1")]
             set
