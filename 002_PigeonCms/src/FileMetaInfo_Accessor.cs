@@ -225,14 +225,14 @@ namespace PigeonCms {
             get {
                 // GetField returns the reference held in the field, not a copy. A test that
                 // changes this dictionary changes the target object's state.
-                object dummy = m_privateObject.GetField("titleTranslations");
+                object fieldValue = m_privateObject.GetField("titleTranslations");
                 global::System.Type shadowType = typeof(global::System.Collections.Generic.Dictionary<string, string>);
                 if (shadowType.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))) {
                     System.Reflection.MethodInfo attachShadow = shadowType.GetMethod("AttachShadow");
-                    object[] args = new object[] { dummy };
-                    dummy = attachShadow.Invoke(null, args);
+                    object[] args = new object[] { fieldValue };
+                    fieldValue = attachShadow.Invoke(null, args);
                 }
-                return (global::System.Collections.Generic.Dictionary<string, string>)dummy;
+                return (global::System.Collections.Generic.Dictionary<string, string>)fieldValue;
             }
 
             set { m_privateObject.SetField("titleTranslations", value); }
@@ -240,14 +240,14 @@ namespace PigeonCms {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("descriptionTranslations")]
         public global::System.Collections.Generic.Dictionary<string, string> descriptionTranslations {
             get {
-                object dummy = m_privateObject.GetField("descriptionTranslations");
+                object fieldValue = m_privateObject.GetField("descriptionTranslations");
                 global::System.Type shadowType = typeof(global::System.Collections.Generic.Dictionary<string, string>);
                 if (shadowType.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))) {
                     System.Reflection.MethodInfo attachShadow = shadowType.GetMethod("AttachShadow");
-                    object[] args = new object[] { dummy };
-                    dummy = attachShadow.Invoke(null, args);
+                    object[] args = new object[] { fieldValue };
+                    fieldValue = attachShadow.Invoke(null, args);
                 }
-                return (global::System.Collections.Generic.Dictionary<string, string>)dummy;
+                return (global::System.Collections.Generic.Dictionary<string, string>)fieldValue;
             }
 
             set { m_privateObject.SetField("descriptionTranslations", value); }

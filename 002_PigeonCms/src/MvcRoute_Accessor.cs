@@ -443,18 +443,18 @@ public class MvcRoute_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTe
     public System.Collections.Generic.List<MvcRouteParam> paramsList {
         get {
             // This reads the private list field as an untyped object before any conversion.
-            object o = m_privateObject.GetField("paramsList");
-            Type t = typeof(System.Collections.Generic.List<MvcRouteParam>);
-            if ((t.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) 
+            object fieldValue = m_privateObject.GetField("paramsList");
+            Type shadowType = typeof(System.Collections.Generic.List<MvcRouteParam>);
+            if ((shadowType.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) 
                         == true)) {
-                global::System.Reflection.MethodInfo m = t.GetMethod("AttachShadow");
-                object[] p = new object[1];
-                p[0] = o;
-                o = m.Invoke(null, p);
+                global::System.Reflection.MethodInfo attachShadow = shadowType.GetMethod("AttachShadow");
+                object[] paramValues = new object[1];
+                paramValues[0] = fieldValue;
+                fieldValue = attachShadow.Invoke(null, paramValues);
             }
             // The field's list is returned by reference. Changes made by the test affect the route
             // itself.
-            return ((System.Collections.Generic.List<MvcRouteParam>)(o));
+            return ((System.Collections.Generic.List<MvcRouteParam>)(fieldValue));
         }
         set {
             // The route then holds the caller's list instance. A null value is stored as given.
