@@ -47,10 +47,10 @@ namespace PigeonCms {
         ///Attaches a shadow to the given object.
         /// </summary>
         /// <param name="arguments">The object to shadow.</param>
-        public static BasePage_Accessor AttachShadow(object arguments) {
+        public static BasePage_Accessor AttachShadow(object target) {
             // Wraps the caller's existing page object and creates no new page, so state set on
             // that page is visible through this accessor.
-            PrivateObject shadowTestable = new PrivateObject(arguments, m_privateType);
+            PrivateObject shadowTestable = new PrivateObject(target, m_privateType);
             return new BasePage_Accessor(shadowTestable);
         }
         

@@ -46,10 +46,10 @@ namespace PigeonCms {
         ///Attaches a shadow to the given object.
         /// </summary>
         /// <param name="arguments">The object to shadow.</param>
-        public static FilesHelper_Accessor AttachShadow(object arguments) {
+        public static FilesHelper_Accessor AttachShadow(object target) {
             // This is needed only for access to an instance. The stubs below are static and go
             // through m_privateType.
-            PrivateObject shadowTestable = new PrivateObject(arguments, m_privateType);
+            PrivateObject shadowTestable = new PrivateObject(target, m_privateType);
             return new FilesHelper_Accessor(shadowTestable);
         }
         

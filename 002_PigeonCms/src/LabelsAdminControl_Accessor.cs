@@ -48,10 +48,10 @@ namespace PigeonCms {
         ///Attaches a shadow to the given object.
         /// </summary>
         /// <param name="arguments">The object to shadow.</param>
-        public static new LabelsAdminControl_Accessor AttachShadow(object arguments) {
+        public static new LabelsAdminControl_Accessor AttachShadow(object target) {
             // The given object is wrapped as it is. The new keyword hides the base AttachShadow,
             // so callers get this derived accessor.
-            PrivateObject shadowTestable = new PrivateObject(arguments, m_privateType);
+            PrivateObject shadowTestable = new PrivateObject(target, m_privateType);
             return new LabelsAdminControl_Accessor(shadowTestable);
         }
         
