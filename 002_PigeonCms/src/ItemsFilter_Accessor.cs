@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Utility;
+using PigeonCms.Utility;
 
 namespace PigeonCms
 {
@@ -147,14 +147,14 @@ namespace PigeonCms
         /// false.
         /// </summary>
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Enabled")]
-        public global::Utility.TristateBool Enabled {
+        public global::PigeonCms.Utility.TristateBool Enabled {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Enabled@0")]
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 // The cast is to the TristateBool type itself, so the getter must return exactly
                 // that type.
-                return ((global::Utility.TristateBool)(m_privateObject.Invoke("get_Enabled", argumentTypes, arguments)));
+                return ((global::PigeonCms.Utility.TristateBool)(m_privateObject.Invoke("get_Enabled", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Enabled@1")]
             set {
@@ -162,7 +162,7 @@ namespace PigeonCms
                 object[] arguments = new object[1];
                 // Must match the setter's parameter type exactly for the reflective lookup to
                 // succeed.
-                argumentTypes[0] = typeof(global::Utility.TristateBool);
+                argumentTypes[0] = typeof(global::PigeonCms.Utility.TristateBool);
                 arguments[0] = ((global::System.Object)(value));
                 m_privateObject.Invoke("set_Enabled", argumentTypes, arguments);
             }
@@ -367,18 +367,18 @@ namespace PigeonCms
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"IsValidItem")]
-        public global::Utility.TristateBool IsValidItem {
+        public global::PigeonCms.Utility.TristateBool IsValidItem {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_IsValidItem@0")]
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((global::Utility.TristateBool)(m_privateObject.Invoke("get_IsValidItem", argumentTypes, arguments)));
+                return ((global::PigeonCms.Utility.TristateBool)(m_privateObject.Invoke("get_IsValidItem", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_IsValidItem@1")]
             set {
                 System.Type[] argumentTypes = new System.Type[1];
                 object[] arguments = new object[1];
-                argumentTypes[0] = typeof(global::Utility.TristateBool);
+                argumentTypes[0] = typeof(global::PigeonCms.Utility.TristateBool);
                 arguments[0] = ((global::System.Object)(value));
                 m_privateObject.Invoke("set_IsValidItem", argumentTypes, arguments);
             }
@@ -450,54 +450,54 @@ namespace PigeonCms
         /// one reaches a different member of the filter.
         /// </summary>
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"CustomBool1")]
-        public global::Utility.TristateBool CustomBool1 {
+        public global::PigeonCms.Utility.TristateBool CustomBool1 {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_CustomBool1@0")]
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((global::Utility.TristateBool)(m_privateObject.Invoke("get_CustomBool1", argumentTypes, arguments)));
+                return ((global::PigeonCms.Utility.TristateBool)(m_privateObject.Invoke("get_CustomBool1", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomBool1@1")]
             set {
                 System.Type[] argumentTypes = new System.Type[1];
                 object[] arguments = new object[1];
-                argumentTypes[0] = typeof(global::Utility.TristateBool);
+                argumentTypes[0] = typeof(global::PigeonCms.Utility.TristateBool);
                 arguments[0] = ((global::System.Object)(value));
                 m_privateObject.Invoke("set_CustomBool1", argumentTypes, arguments);
             }
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"CustomBool2")]
-        public global::Utility.TristateBool CustomBool2 {
+        public global::PigeonCms.Utility.TristateBool CustomBool2 {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_CustomBool2@0")]
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((global::Utility.TristateBool)(m_privateObject.Invoke("get_CustomBool2", argumentTypes, arguments)));
+                return ((global::PigeonCms.Utility.TristateBool)(m_privateObject.Invoke("get_CustomBool2", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomBool2@1")]
             set {
                 System.Type[] argumentTypes = new System.Type[1];
                 object[] arguments = new object[1];
-                argumentTypes[0] = typeof(global::Utility.TristateBool);
+                argumentTypes[0] = typeof(global::PigeonCms.Utility.TristateBool);
                 arguments[0] = ((global::System.Object)(value));
                 m_privateObject.Invoke("set_CustomBool2", argumentTypes, arguments);
             }
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"CustomBool3")]
-        public global::Utility.TristateBool CustomBool3 {
+        public global::PigeonCms.Utility.TristateBool CustomBool3 {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_CustomBool3@0")]
             get {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
-                return ((global::Utility.TristateBool)(m_privateObject.Invoke("get_CustomBool3", argumentTypes, arguments)));
+                return ((global::PigeonCms.Utility.TristateBool)(m_privateObject.Invoke("get_CustomBool3", argumentTypes, arguments)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_CustomBool3@1")]
             set {
                 System.Type[] argumentTypes = new System.Type[1];
                 object[] arguments = new object[1];
-                argumentTypes[0] = typeof(global::Utility.TristateBool);
+                argumentTypes[0] = typeof(global::PigeonCms.Utility.TristateBool);
                 arguments[0] = ((global::System.Object)(value));
                 m_privateObject.Invoke("set_CustomBool3", argumentTypes, arguments);
             }
@@ -663,10 +663,10 @@ namespace PigeonCms
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"enabled")]
-        public global::Utility.TristateBool enabled {
+        public global::PigeonCms.Utility.TristateBool enabled {
             get {
                 // Unboxing requires the field to hold exactly a TristateBool.
-                return ((global::Utility.TristateBool)(m_privateObject.GetField("enabled")));
+                return ((global::PigeonCms.Utility.TristateBool)(m_privateObject.GetField("enabled")));
             }
             set {
                 // Sets the raw tristate field directly, bypassing the Enabled setter.
@@ -783,9 +783,9 @@ namespace PigeonCms
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"isValidItem")]
-        public global::Utility.TristateBool isValidItem {
+        public global::PigeonCms.Utility.TristateBool isValidItem {
             get {
-                return ((global::Utility.TristateBool)(m_privateObject.GetField("isValidItem")));
+                return ((global::PigeonCms.Utility.TristateBool)(m_privateObject.GetField("isValidItem")));
             }
             set {
                 m_privateObject.SetField("isValidItem", value);
@@ -826,9 +826,9 @@ namespace PigeonCms
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customBool1")]
-        public global::Utility.TristateBool customBool1 {
+        public global::PigeonCms.Utility.TristateBool customBool1 {
             get {
-                return ((global::Utility.TristateBool)(m_privateObject.GetField("customBool1")));
+                return ((global::PigeonCms.Utility.TristateBool)(m_privateObject.GetField("customBool1")));
             }
             set {
                 m_privateObject.SetField("customBool1", value);
@@ -836,9 +836,9 @@ namespace PigeonCms
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customBool2")]
-        public global::Utility.TristateBool customBool2 {
+        public global::PigeonCms.Utility.TristateBool customBool2 {
             get {
-                return ((global::Utility.TristateBool)(m_privateObject.GetField("customBool2")));
+                return ((global::PigeonCms.Utility.TristateBool)(m_privateObject.GetField("customBool2")));
             }
             set {
                 m_privateObject.SetField("customBool2", value);
@@ -846,9 +846,9 @@ namespace PigeonCms
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"customBool3")]
-        public global::Utility.TristateBool customBool3 {
+        public global::PigeonCms.Utility.TristateBool customBool3 {
             get {
-                return ((global::Utility.TristateBool)(m_privateObject.GetField("customBool3")));
+                return ((global::PigeonCms.Utility.TristateBool)(m_privateObject.GetField("customBool3")));
             }
             set {
                 m_privateObject.SetField("customBool3", value);
