@@ -46,7 +46,7 @@ namespace PigeonCms {
         /// <summary>
         ///Attaches a shadow to the given object.
         /// </summary>
-        /// <param name="arguments">The object to shadow.</param>
+        /// <param name="target">The object to shadow.</param>
         public static BasePage_Accessor AttachShadow(object target) {
             // Wraps the caller's existing page object and creates no new page, so state set on
             // that page is visible through this accessor.

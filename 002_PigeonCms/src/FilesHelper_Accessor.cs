@@ -45,7 +45,7 @@ namespace PigeonCms {
         /// <summary>
         ///Attaches a shadow to the given object.
         /// </summary>
-        /// <param name="arguments">The object to shadow.</param>
+        /// <param name="target">The object to shadow.</param>
         public static FilesHelper_Accessor AttachShadow(object target) {
             // This is needed only for access to an instance. The stubs below are static and go
             // through m_privateType.

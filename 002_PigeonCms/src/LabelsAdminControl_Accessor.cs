@@ -47,7 +47,7 @@ namespace PigeonCms {
         /// <summary>
         ///Attaches a shadow to the given object.
         /// </summary>
-        /// <param name="arguments">The object to shadow.</param>
+        /// <param name="target">The object to shadow.</param>
         public static new LabelsAdminControl_Accessor AttachShadow(object target) {
             // The given object is wrapped as it is. The new keyword hides the base AttachShadow,
             // so callers get this derived accessor.
